@@ -1,4 +1,3 @@
-using JLKCSSD.Authorize;
 using NPOI.SS.Formula.Functions;
 using System;
 using System.Data;

@@ -30,7 +30,7 @@ namespace MivaZo
         int all_int = 0;//总人数
         int condi_int = 0;//已达标清零和未失效的总人数
         int seconds_int = 30;
-        dortanix029_class tc = new dortanix029_class();
+        normemex_class tc = new normemex_class();
         string DATASOURCE_STR = "";
         string ABC_STR = "";
         string user_key = "";
@@ -114,7 +114,7 @@ namespace MivaZo
 
         private void my_settings_initi()
         {
-            dortanix029_ini500 ini500 = new dortanix029_ini500(Application.StartupPath + "\\settings\\settings.ini");
+            normemex_ini500 ini500 = new normemex_ini500(Application.StartupPath + "\\settings\\settings.ini");
             ABC_STR = ini500.IniReadValue("DATASOURCE", "ABC");
 
             if (ABC_STR == "A")

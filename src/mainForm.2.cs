@@ -1,4 +1,3 @@
-using JLKCSSD.Authorize;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
@@ -81,9 +80,6 @@ namespace MivaZo
                 tc.write_normemex_class_action_info("get_time:", ee.ToString());
             }
         }
-
-        // 单行展开的列数量，为了占满一行，支持最大数量AB,1-256，之所以不能单行到65536,是因为展开比较慢，会让人等待着急；
-        static int myStrArrAB_MAX = 256;                        // 系统固定参数；
 
 
         /// <summary>

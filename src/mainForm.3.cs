@@ -7,7 +7,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using Newtonsoft.Json.Linq;//需要http操作
 using System.IO.Ports;    // 串口
 
-using JLKCSSD.Authorize;
 
 
 namespace MivaZo

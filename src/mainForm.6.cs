@@ -1,6 +1,4 @@
-using MivaZo.Properties;
 using Newtonsoft.Json.Linq;
-using SunnyUI;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -9,7 +7,6 @@ using System.Management;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Timer = System.Windows.Forms.Timer;
-using VELNONO.Authorize;
 using System.Threading;
 using System.Media;
 using Newtonsoft.Json;

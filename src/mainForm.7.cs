@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using JLKCSSD.Authorize;
 using System.Data.SqlClient;
 using System.IO;
 using Sunny.UI;

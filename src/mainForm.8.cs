@@ -16,11 +16,6 @@ namespace MivaZo
     public partial class mainForm : Form
     {
         /// <summary>
-        /// Upper bound for the clearing loops. The fill loops write by counter with no bound, so
-        /// more rows than the arrays hold throws, and the catch then resets the counter to 0.
-        /// </summary>
-        static int myStrArrAB_MAX;
-        /// <summary>
         /// Loads the people still in the state "谢谢参与" into the ID, A and B arrays and shuffles A
         /// and B. It leaves the row count in my_AB_strArr_failureCounter. Mode "temp" uses the ad
         /// hoc columns and settings, and any other value uses the plan ones.
@@ -599,7 +594,7 @@ namespace MivaZo
             {
                 // The program name is relative, and the working directory is set to the startup
                 // folder.
-                OpenExe("calbevik_SQL\\Sql2k.exe", Application.StartupPath + "\\", false);
+                OpenExe("calbevik_SQL\\Sql2k.exe", Application.StartupPath, false);
             }
         }
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using VELNONO.Authorize;
 using Sunny.UI;
 using CALBEVIK;
 using CALBEVIK_REGISTRATION;
@@ -18,10 +17,10 @@ namespace MivaZo
         /// 软键盘函数
         /// </summary>
         [DllImport("user32.dll")]
-        public static extern bool SetWindowPos(int hWnd, int hWndInsertAfter, short X, short Y, short cx, short cy, uint uFlags);
+        public static extern bool SetWindowPos(IntPtr hWnd, int hWndInsertAfter, short X, short Y, short cx, short cy, uint uFlags);
 
         [DllImport("user32.dll")]
-        public static extern int FindWindow(string lpClassName, string lpWindowName);
+        public static extern IntPtr FindWindow(string lpClassName, string lpWindowName);
 
         //常数定义，
         private const int SWP_HIDEWINDOW = 0x0080;
@@ -36,8 +35,14 @@ namespace MivaZo
         /// <summary>
         /// These sizes are shared by every mainForm instance because they are static.
         /// </summary>
-        private static int myStrArrAB_MAX;
-        private static int gods_max;
+        /// <summary>
+        /// Maximum number of participant entries kept for the draw.
+        /// </summary>
+        private static int myStrArrAB_MAX = 10000;
+        /// <summary>
+        /// Maximum number of prizes.
+        /// </summary>
+        private static int gods_max = 30;
         string DATASOURCE_STR_0 = "";
         string DATASOURCE_STR_1 = "";
         string DATASOURCE_STR_2 = "";

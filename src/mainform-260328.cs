@@ -804,7 +804,6 @@ namespace MivaZo
                 {
                     need_count = 30;
                 }
-                get_everyone_neiding_data_fromDB("plan", mivazo_round_planCode);
                 global_plan_temp_dataSheet = mivazo_round_planDataSheet;
                 global_plan_temp_name = mivazo_round_planName;
 
@@ -900,7 +899,6 @@ namespace MivaZo
                 {
                     need_count = 30;
                 }
-                get_everyone_neiding_data_fromDB("plan", mivazo_round_planCode);
                 global_plan_temp_dataSheet = mivazo_round_planDataSheet;
                 global_plan_temp_name = mivazo_round_planName;
 

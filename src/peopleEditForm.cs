@@ -1,4 +1,3 @@
-using JLKCSSD.Authorize;
 using Newtonsoft.Json;
 using NPOI.HSSF.Util;
 using NPOI.SS.Formula.Functions;

@@ -1,4 +1,3 @@
-using JLKCSSD.Authorize;
 using System;
 using System.Collections.Generic;
 using System.Data;
