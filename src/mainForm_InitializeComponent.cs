@@ -481,7 +481,7 @@ namespace MivaZo
             // 
             // label_showPanel
             // 
-            this.label_showPanel.AutoSize = true;
+            this.label_showPanel.AutoSize = false;
             this.label_showPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.label_showPanel.Font = new System.Drawing.Font("宋体", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.label_showPanel.Location = new System.Drawing.Point(0, 648);

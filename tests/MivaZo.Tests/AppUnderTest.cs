@@ -40,9 +40,9 @@ namespace MivaZo.Tests
                 OnDialog = null;
                 // 每个测试从随程序发布的 settings.ini 开始
                 string ini = Path.Combine(Dir, "settings", "settings.ini");
-                if (!File.Exists(ini + ".orig"))
+                if (!ready)
                 {
-                    File.Copy(ini, ini + ".orig");
+                    File.Copy(ini, ini + ".orig", true);
                 }
                 File.Copy(ini + ".orig", ini, true);
                 if (ready)
