@@ -94,6 +94,40 @@ namespace MivaZo.Tests
         {
         }
 
+        /// <summary>
+        /// 数据库：像程序那样由主窗口显示时启动 calbevik_SQL\Sql2k.exe，等它可连接，再清空各表
+        /// </summary>
+        public static string Database(mainForm f)
+        {
+            Call(f, "mainForm_Shown", f, EventArgs.Empty);
+            string conn = (string)Get(f, "DATASOURCE_STR");
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    Sql(conn, "delete from mivazo_people; delete from mivazo_round; delete from mivazo_number; delete from mivazo");
+                    return conn;
+                }
+                catch (System.Data.SqlClient.SqlException)
+                {
+                    if (i > 100)
+                    {
+                        throw;
+                    }
+                    System.Threading.Thread.Sleep(100);
+                }
+            }
+        }
+
+        public static object Sql(string conn, string sql)
+        {
+            using (System.Data.SqlClient.SqlConnection c = new System.Data.SqlClient.SqlConnection(conn))
+            {
+                c.Open();
+                return new System.Data.SqlClient.SqlCommand(sql, c).ExecuteScalar();
+            }
+        }
+
         public static object Get(object o, string name)
         {
             return Field(o, name).GetValue(o);
