@@ -553,11 +553,13 @@ namespace MivaZo
         private void uiTextBox_invalid_KeyUp(object sender, KeyEventArgs e)
         {
             // Runs after every key release. Any text other than exactly "1" becomes "0", so typing
-            // "1" and then "0" leaves "0".
+            // "1" and then "0" leaves "0". The text is then selected, so the next key replaces it
+            // and typing "1" over a "0" gives "1".
             if (uiTextBox_invalid.Text != "1")
             {
                 uiTextBox_invalid.Text = "0";
             }
+            uiTextBox_invalid.SelectAll();
         }
     }
 }
