@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -88,12 +89,12 @@ namespace MivaZo
             }
             try
             {
-                p.Image = Image.FromFile(Application.StartupPath + "\\images\\" + pic);
+                p.Image = Image.FromFile(Path.Combine(Application.StartupPath, "images", pic));
             }
             catch
             {
                 pic = defaultImg_str;
-                p.Image = Image.FromFile(Application.StartupPath + "\\images\\images\\" + pic);
+                p.Image = Image.FromFile(Path.Combine(Application.StartupPath, "images", "images", pic));
 
             }
         }

@@ -41,8 +41,8 @@ namespace MivaZo
             {
                 for (int j = 0; j < col; j++)
                 {
-                    // 24bpp has no alpha channel, so transparent areas of the source are not kept.
-                    Bitmap bmp = new Bitmap(imageWidth, imageHeight, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+                    // 用32位：Mono下PictureBox画不出24位的图
+                    Bitmap bmp = new Bitmap(imageWidth, imageHeight, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
                     Graphics g = System.Drawing.Graphics.FromImage(bmp);
                     g.DrawImage(img, new Rectangle(0, 0, imageWidth, imageHeight),
                         new Rectangle(j * imageWidth, i * imageHeight, imageWidth, imageHeight), GraphicsUnit.Pixel);

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace MivaZo
@@ -50,13 +51,13 @@ namespace MivaZo
             }
             try
             {
-                p.Image = Image.FromFile(Application.StartupPath + "\\images\\" + pic);
+                p.Image = Image.FromFile(Path.Combine(Application.StartupPath, "images", pic));
             }
             catch
             {
                 pic = text;
                 // A failure here is not caught and propagates out of the constructor.
-                p.Image = Image.FromFile(Application.StartupPath + "\\images\\images\\" + pic);
+                p.Image = Image.FromFile(Path.Combine(Application.StartupPath, "images", "images", pic));
             }
         }
 

@@ -711,6 +711,12 @@ namespace MivaZo
             histogramForm.ShowDialog();
         }
 
+        private void toolStripMenuItemGAMEshuqian_Click(object sender, EventArgs e)
+        {
+            CrazyCountingMoney crazyCountingMoney = new CrazyCountingMoney();
+            crazyCountingMoney.ShowDialog();
+        }
+
         /// <summary>
         /// Before saving, this handler calls get_success_AB_strArr, which clears, reloads and
         /// reshuffles the shared myStrArrA, myStrArrB and myStrArrAB_ID arrays. Whatever pool was

@@ -308,6 +308,7 @@ namespace MivaZo
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemGAME2048;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemGAMEpintu;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemGAMEtubiao;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemGAMEshuqian;
         private System.Windows.Forms.Button button_temp_save;
         private System.Windows.Forms.ToolStripMenuItem 帮助信息F1ToolStripMenuItem;
 

@@ -42,6 +42,7 @@ namespace MivaZo
             this.toolStripMenuItemGAME2048 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemGAMEpintu = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemGAMEtubiao = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemGAMEshuqian = new System.Windows.Forms.ToolStripMenuItem();
             this.关于软件IToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.退出系统ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.label_showPanel = new System.Windows.Forms.Label();
@@ -433,7 +434,8 @@ namespace MivaZo
             this.试用演示GToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItemGAME2048,
             this.toolStripMenuItemGAMEpintu,
-            this.toolStripMenuItemGAMEtubiao});
+            this.toolStripMenuItemGAMEtubiao,
+            this.toolStripMenuItemGAMEshuqian});
             this.试用演示GToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("试用演示GToolStripMenuItem.Image")));
             this.试用演示GToolStripMenuItem.Name = "试用演示GToolStripMenuItem";
             this.试用演示GToolStripMenuItem.Size = new System.Drawing.Size(145, 22);
@@ -462,6 +464,13 @@ namespace MivaZo
             this.toolStripMenuItemGAMEtubiao.Size = new System.Drawing.Size(SWP_HIDEWINDOW, 22);
             this.toolStripMenuItemGAMEtubiao.Text = "3D图表";
             this.toolStripMenuItemGAMEtubiao.Click += new System.EventHandler(this.toolStripMenuItemGAMEtubiao_Click);
+            // 
+            // toolStripMenuItemGAMEshuqian
+            // 
+            this.toolStripMenuItemGAMEshuqian.Name = "toolStripMenuItemGAMEshuqian";
+            this.toolStripMenuItemGAMEshuqian.Size = new System.Drawing.Size(SWP_HIDEWINDOW, 22);
+            this.toolStripMenuItemGAMEshuqian.Text = "疯狂数钱";
+            this.toolStripMenuItemGAMEshuqian.Click += new System.EventHandler(this.toolStripMenuItemGAMEshuqian_Click);
             // 
             // 关于软件IToolStripMenuItem
             // 
