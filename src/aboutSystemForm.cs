@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 namespace MivaZo
 {
+    // 功能简介
     public partial class aboutSystemForm : Form
     {
         public aboutSystemForm()
