@@ -78,15 +78,17 @@ namespace MivaZo
             //
             this.Text += GlobalVariables.SharedVariable_softwareVER;
             //
+            // The music lists are bound first, so the choices my_settings_initi restores from the
+            // INI select their files instead of being replaced by each list's first file.
+            uiComboBox_playMusic.DataSource = tc.get_filesList(Application.StartupPath + "\\wavs\\start\\", "*.wav");
+            uiComboBox_stopMusic.DataSource = tc.get_filesList(Application.StartupPath + "\\wavs\\stop\\", "*.wav");
+            uiComboBox_bg_music.DataSource = tc.get_filesList(Application.StartupPath + "\\wavs\\bg\\", "*.wav");
             my_settings_initi();
             //
             uiComboBox_quickSelect.DataSource = tc.get_filesList(Application.StartupPath + "\\images\\", "*.jpg", "*.png", "*.jpeg");
             // Leaves the quick-select list with no selection, so its SelectedIndexChanged handler
             // does not overwrite the background picture restored from the INI.
             uiComboBox_quickSelect.SelectedIndex = -1;
-            uiComboBox_playMusic.DataSource = tc.get_filesList(Application.StartupPath + "\\wavs\\start\\", "*.wav");
-            uiComboBox_stopMusic.DataSource = tc.get_filesList(Application.StartupPath + "\\wavs\\stop\\", "*.wav");
-            uiComboBox_bg_music.DataSource = tc.get_filesList(Application.StartupPath + "\\wavs\\bg\\", "*.wav");
             // Must run after my_settings_initi, because the query needs DATASOURCE_STR and
             // normemex_user_id set there. get_time blanks its fields first, so a failed read shows
             // empty time boxes.
@@ -621,14 +623,13 @@ namespace MivaZo
         }
 
         /// <summary>
-        /// The file list comes from Application.StartupPath, but playback builds its path from the
-        /// current directory. If the two differ, the chosen file is not found and the default file
-        /// is tried instead.
+        /// The file list and playback both come from Application.StartupPath. If the chosen file
+        /// cannot be played, the default file is tried instead.
         /// </summary>
         private void uiButton_playTry_Click(object sender, EventArgs e)
         {
             //
-            a = new System.Media.SoundPlayer(Directory.GetCurrentDirectory() + "\\wavs\\start\\" + uiComboBox_playMusic.Text);
+            a = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\start\\" + uiComboBox_playMusic.Text);
             try
             {
                 a.Play();
@@ -636,7 +637,7 @@ namespace MivaZo
             catch
             {
                 //播放缺省音乐
-                a = new System.Media.SoundPlayer(Directory.GetCurrentDirectory() + "\\wavs\\wavs\\default_start.wav");
+                a = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\wavs\\default_start.wav");
                 // The fallback is under wavs\wavs, not under wavs\start. Exceptions from this
                 // second Play are not caught here and reach the event handler's caller.
                 a.Play();
@@ -646,7 +647,7 @@ namespace MivaZo
         private void uiButton_stopTry_Click(object sender, EventArgs e)
         {
             //
-            b = new System.Media.SoundPlayer(Directory.GetCurrentDirectory() + "\\wavs\\stop\\" + uiComboBox_stopMusic.Text);
+            b = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\stop\\" + uiComboBox_stopMusic.Text);
             try
             {
                 b.Play();
@@ -654,7 +655,7 @@ namespace MivaZo
             catch
             {
                 //播放缺省音乐
-                b = new System.Media.SoundPlayer(Directory.GetCurrentDirectory() + "\\wavs\\wavs\\default_stop.wav");
+                b = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\wavs\\default_stop.wav");
                 b.Play();
             }
         }
@@ -662,7 +663,7 @@ namespace MivaZo
         private void uiButton_bgTry_Click(object sender, EventArgs e)
         {
             //
-            c = new System.Media.SoundPlayer(Directory.GetCurrentDirectory() + "\\wavs\\bg\\" + uiComboBox_bg_music.Text);
+            c = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\bg\\" + uiComboBox_bg_music.Text);
             try
             {
                 c.Play();
@@ -670,7 +671,7 @@ namespace MivaZo
             catch
             {
                 //播放缺省音乐
-                c = new System.Media.SoundPlayer(Directory.GetCurrentDirectory() + "\\wavs\\wavs\\default_bg.wav");
+                c = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\wavs\\default_bg.wav");
                 c.Play();
             }
 

@@ -31,6 +31,7 @@ namespace MivaZo
         int all_int = 0;//总人数
         int condi_int = 0;//已达标清零和未失效的总人数
         int seconds_int = 30;
+        Font series_font = new Font("Tahoma", 20, FontStyle.Bold);   // 柱上文字字体，只建一次，每秒刷新共用
         normemex_class tc = new normemex_class();
         string DATASOURCE_STR = "";
         string ABC_STR = "";
@@ -152,7 +153,7 @@ namespace MivaZo
             // Points are cleared before the arrays are rebound, so each call replaces the bars
             // instead of adding to them.
             this.chart_operation.Series[0].Points.Clear();
-            this.chart_operation.Series[0].Font = new Font("Tahoma", 20, FontStyle.Bold);
+            this.chart_operation.Series[0].Font = series_font;
 
             this.chart_operation.ChartAreas[0].AxisX.LabelStyle.ForeColor = Color.White;
             this.chart_operation.ChartAreas[0].AxisY.LabelStyle.ForeColor = Color.White;
@@ -213,9 +214,9 @@ namespace MivaZo
                 namesTempShow_strArr[i] = (i + 1).ToString()+"."+ names_strArr[i];
             }
             initi_chart_operation();
-            // At zero the timer stops and the label is cleared; the bars keep the last values
-            // read.
-            if (seconds_int == 0)
+            // At zero (or below, when A restarts a finished countdown) the timer stops and the
+            // label is cleared; the bars keep the last values read.
+            if (seconds_int <= 0)
             {
                 timer1.Enabled = false;
                 this.labelNUMBER.Text = "";
@@ -273,6 +274,7 @@ namespace MivaZo
             }
             catch (Exception error)
             {
+                sql.Close();
                 // Only the message is carried on. When called from the tick handler, the exception
                 // leaves the timer event.
                 throw new Exception(error.Message);
@@ -336,9 +338,10 @@ namespace MivaZo
         private  int get_all_count(string id)
         {
             int count = 0;
+            SqlConnection con = null;
             try
             {
-                SqlConnection con = new SqlConnection(DATASOURCE_STR);
+                con = new SqlConnection(DATASOURCE_STR);
                 con.Open();
                 SqlCommand sql = new SqlCommand("select count(*) as count from mivazo" + id + " where mivazo" + id + "_clear=1 and mivazo" + id + "_invalid=1 ", con);
                 SqlDataReader dr = sql.ExecuteReader();
@@ -356,7 +359,7 @@ namespace MivaZo
             }
             catch (Exception)
             {
-
+                con?.Close();
                 return count;
             }
         }
@@ -367,9 +370,10 @@ namespace MivaZo
         private int get_condi_count(string id)
         {
             int count = 0;
+            SqlConnection con = null;
             try
             {
-                SqlConnection con = new SqlConnection(DATASOURCE_STR);
+                con = new SqlConnection(DATASOURCE_STR);
                 con.Open();
                 SqlCommand sql = new SqlCommand("select count(*) as count from mivazo" + id + " where mivazo"+id+"_clear=1 and mivazo"+id+"_invalid=1 and  mivazo" + id+"_int1!=0", con);
                 SqlDataReader dr = sql.ExecuteReader();
@@ -387,7 +391,7 @@ namespace MivaZo
             }
             catch (Exception)
             {
-
+                con?.Close();
                 return count;
             }
         }

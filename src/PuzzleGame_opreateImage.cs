@@ -63,7 +63,7 @@ namespace MivaZo
         {
             while (panel.Controls.Count>0)
             {
-                panel.Controls.RemoveAt(0);
+                panel.Controls[0].Dispose();
             }
         }
         /// <summary>

@@ -66,7 +66,7 @@ namespace MivaZo
             // All points are cleared and rebound on every tick, so the chart always mirrors the
             // two arrays exactly.
             this.chart_operation.Series[0].Points.Clear();
-            this.chart_operation.Series[0].Font = new Font("Tahoma", 20f, FontStyle.Bold);
+            this.chart_operation.Series[0].Font = this.series_font;
             this.chart_operation.ChartAreas[0].AxisX.LabelStyle.ForeColor = Color.White;
             this.chart_operation.ChartAreas[0].AxisY.LabelStyle.ForeColor = Color.White;
             this.chart_operation.ChartAreas[0].AxisX.LineColor = Color.White;
@@ -284,6 +284,8 @@ namespace MivaZo
         public string[] namesTempShow_strArr = new string[10];
 
         private string bg_name_str = "";
+
+        private Font series_font = new Font("Tahoma", 20f, FontStyle.Bold);   // 柱上文字字体，只建一次，每次刷新共用
 
         private int times_int = 0;
 

@@ -232,8 +232,8 @@ namespace MivaZo
 
 
             // 播放器初始化；
-            roll_music = new SoundPlayer(Directory.GetCurrentDirectory() + "\\wavs\\start\\" + uiComboBox_playMusic);
-            stop_music = new SoundPlayer(Directory.GetCurrentDirectory() + "\\wavs\\stop\\" + uiComboBox_stopMusic);
+            roll_music = new SoundPlayer(Application.StartupPath + "\\wavs\\start\\" + uiComboBox_playMusic);
+            stop_music = new SoundPlayer(Application.StartupPath + "\\wavs\\stop\\" + uiComboBox_stopMusic);
 
 
             tc.set_PictureBox_pic(pictureBox_main, uiTextBox_bg_pic);

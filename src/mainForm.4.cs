@@ -53,6 +53,7 @@ namespace MivaZo
                 }
                 catch
                 {
+                    conn.Close();
                     // Every exception lands here, so callers cannot tell a bad connection string,
                     // a failed open or a bad query from the unset case.
                     return "calbevik";

@@ -588,7 +588,7 @@ namespace MivaZo
                 }
                 catch
                 {
-                    this.stop_music = new System.Media.SoundPlayer(System.IO.Directory.GetCurrentDirectory() + "\\wavs\\wavs\\default_stop.wav");
+                    this.stop_music = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\wavs\\default_stop.wav");
                     this.stop_music.Play();
                 }
               
@@ -648,7 +648,7 @@ namespace MivaZo
                 }
                 catch
                 {
-                    this.roll_music = new System.Media.SoundPlayer(System.IO.Directory.GetCurrentDirectory() + "\\wavs\\wavs\\default_start.wav");
+                    this.roll_music = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\wavs\\default_start.wav");
                     this.roll_music.PlayLooping();
                 }
                   
@@ -845,7 +845,7 @@ namespace MivaZo
                 // Background music is controlled only while the draw is not rolling.
                 if(uiSwitch_bg_music == "1" && timer1.Enabled == false)
                 {
-                    this.bg_music = new System.Media.SoundPlayer(System.IO.Directory.GetCurrentDirectory() + "\\wavs\\bg\\" + uiComboBox_bg_music);
+                    this.bg_music = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\bg\\" + uiComboBox_bg_music);
                     // bg_music_one_time acts as a toggle: true means the next M press plays, false
                     // means it stops.
                     if (bg_music_one_time)
@@ -865,7 +865,7 @@ namespace MivaZo
                         }
                         catch
                         {
-                            this.bg_music = new System.Media.SoundPlayer(System.IO.Directory.GetCurrentDirectory() + "\\wavs\\wavs\\default_bg.wav");
+                            this.bg_music = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\wavs\\default_bg.wav");
 
                             if (uiSwitch_bg_music_PlayLooping == "1")
                             {
@@ -904,7 +904,7 @@ namespace MivaZo
                         return;
                     }
 
-                    this.bg_music = new System.Media.SoundPlayer(System.IO.Directory.GetCurrentDirectory() + "\\wavs\\bg\\" + list_music[list_music_index]);
+                    this.bg_music = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\bg\\" + list_music[list_music_index]);
 
                     try
                     {
@@ -919,7 +919,7 @@ namespace MivaZo
                     }
                     catch
                     {
-                        this.bg_music = new System.Media.SoundPlayer(System.IO.Directory.GetCurrentDirectory() + "\\wavs\\wavs\\default_bg.wav");
+                        this.bg_music = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\wavs\\default_bg.wav");
 
                         if (uiSwitch_bg_music_PlayLooping == "1")
                         {
@@ -949,7 +949,7 @@ namespace MivaZo
                         return;
                     }
 
-                    this.bg_music = new System.Media.SoundPlayer(System.IO.Directory.GetCurrentDirectory() + "\\wavs\\bg\\" + list_music[list_music_index]);
+                    this.bg_music = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\bg\\" + list_music[list_music_index]);
                     try
                     {
                         if (uiSwitch_bg_music_PlayLooping == "1")
@@ -963,7 +963,7 @@ namespace MivaZo
                     }
                     catch
                     {
-                        this.bg_music = new System.Media.SoundPlayer(System.IO.Directory.GetCurrentDirectory() + "\\wavs\\wavs\\default_bg.wav");
+                        this.bg_music = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\wavs\\default_bg.wav");
 
                         if (uiSwitch_bg_music_PlayLooping == "1")
                         {

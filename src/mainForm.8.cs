@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
@@ -239,6 +240,10 @@ namespace MivaZo
             SqlDataAdapter ds = new SqlDataAdapter(s3, DATASOURCE_STR);
             ds.SelectCommand.Parameters.AddWithValue("@state", s2 ?? "");
             ds.SelectCommand.Parameters.AddWithValue("@dataSheet", dataSheet ?? "");
+            foreach (KeyValuePair<string, string> w in extra_condition_wildcards)
+            {
+                ds.SelectCommand.Parameters.AddWithValue(w.Key, w.Value);
+            }
             try
             {
                 conn.Open();
@@ -302,6 +307,7 @@ namespace MivaZo
             }
             catch (Exception e1)
             {
+                conn.Close();
                 // On any failure the counter drops to 0 so callers see an empty pool. Array slots
                 // written before the failure are not cleared again.
                 my_AB_strArr_failureCounter = 0;
@@ -485,6 +491,10 @@ namespace MivaZo
             SqlDataAdapter ds = new SqlDataAdapter(s3, DATASOURCE_STR);
             ds.SelectCommand.Parameters.AddWithValue("@state", s2 ?? "");
             ds.SelectCommand.Parameters.AddWithValue("@dataSheet", dataSheet ?? "");
+            foreach (KeyValuePair<string, string> w in extra_condition_wildcards)
+            {
+                ds.SelectCommand.Parameters.AddWithValue(w.Key, w.Value);
+            }
             try
             {
                 conn.Open();
@@ -546,6 +556,7 @@ namespace MivaZo
             }
             catch (Exception e1)
             {
+                conn.Close();
                 // A failed query reports 0 winners, the same as a round with no saved result.
                 my_AB_strArr_successCounter = 0;
                 textBoxINFO.Text = tc.getRunTimeLog("my_AB_strArr_successCounter:" + my_AB_strArr_successCounter.ToString());

@@ -155,6 +155,7 @@ namespace MivaZo
         string checkBoxTEMP01 = "", checkBoxTEMP02 = "", checkBoxTEMP03 = "", checkBoxTEMP04 = "", checkBoxTEMP05 = "", checkBoxTEMP06 = "";
         string comboBoxTEMP_andOR_01 = "", comboBoxTEMP_andOR_02 = "", comboBoxTEMP_andOR_03 = "", comboBoxTEMP_andOR_04 = "", comboBoxTEMP_andOR_05 = "", comboBoxTEMP_andOR_06 = "";
         string checkBoxTEMP_SQL01 = "", checkBoxTEMP_SQL02 = "", checkBoxTEMP_SQL03 = "", checkBoxTEMP_SQL04 = "", checkBoxTEMP_SQL05 = "", checkBoxTEMP_SQL06 = "";
+        Dictionary<string, string> extra_condition_wildcards = new Dictionary<string, string>();   // 附加条件的通配符，作为查询参数
 
         string checkBoxLEFT_several="",comboBoxLEFT_several="";
         string checkBoxRIGHT_several="",comboBoxRIGHT_several="";

@@ -587,7 +587,7 @@ namespace MivaZo
                 }
                 catch
                 {
-                    stop_music = new System.Media.SoundPlayer(System.IO.Directory.GetCurrentDirectory() + "\\wavs\\wavs\\default_stop.wav");
+                    stop_music = new System.Media.SoundPlayer(System.Windows.Forms.Application.StartupPath + "\\wavs\\wavs\\default_stop.wav");
                     stop_music.Play();
                 }
                 timer1.Enabled = false;//stop
@@ -672,7 +672,7 @@ namespace MivaZo
                 }
                 catch
                 {
-                    roll_music = new System.Media.SoundPlayer(System.IO.Directory.GetCurrentDirectory() + "\\wavs\\wavs\\default_start.wav");
+                    roll_music = new System.Media.SoundPlayer(System.Windows.Forms.Application.StartupPath + "\\wavs\\wavs\\default_start.wav");
                     roll_music.PlayLooping();
                 }
                 timer1.Enabled = true;//start

@@ -437,8 +437,8 @@ namespace MivaZo
         // 根据手机号获取用户的联系方式1
         private string get_contact1_by_contact1(string DATASOURCE_STR, string temp_phone)
         {
-            // "-1" is returned both when no row matches and when the query throws, and callers
-            // test for exactly this value.
+            // "-1" is returned only when no row matches, and callers test for exactly this value.
+            // A failed query returns "", so the phone is not written without the check.
             string returndata = "-1";
             System.Data.SqlClient.SqlConnection cn2 = new System.Data.SqlClient.SqlConnection(DATASOURCE_STR);
             string SQLSTR = @"select mivazo_people_contact1 from mivazo_people"
@@ -465,8 +465,9 @@ namespace MivaZo
             }
             catch (Exception myE)
             {
+                cn2.Close();
                 tc.write_normemex_class_action_info("get_contact1_by_contact1:" + SQLSTR, myE.ToString());
-                return returndata;
+                return "";
             }
         }
 

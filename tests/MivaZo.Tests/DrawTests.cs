@@ -200,6 +200,36 @@ namespace MivaZo.Tests
         }
 
         [Fact]
+        public void Extra_condition_patterns_go_as_parameters_and_an_OR_run_stays_inside_the_pool()
+        {
+            // 通配符里有单引号
+            tc.write_ini_by_sectionKeyValueFilePath("PLAN", "checkBoxPLAN01", "Checked", ini);
+            tc.write_ini_by_sectionKeyValueFilePath("PLAN", "comboBoxPLAN_wildcard01", "%'%", ini);
+            using (mainForm f = new mainForm())
+            {
+                string conn = Seed(f);
+                Sql(conn, "insert into mivazo_people (mivazo_people_name, mivazo_people_planDataSheet, mivazo_people_tempDataSheet) values ('O''Neil', 'A', '')");
+                Click(f, "buttonR_Click");
+                Assert.Equal(1, Get(f, "my_AB_strArr_failureCounter"));
+            }
+
+            // 五个条件，最后一个以 OR 连接：只在 A 组里选，不会带进 B 组的李四
+            for (int i = 1; i <= 5; i++)
+            {
+                tc.write_ini_by_sectionKeyValueFilePath("PLAN", "checkBoxPLAN0" + i, "Checked", ini);
+                tc.write_ini_by_sectionKeyValueFilePath("PLAN", "comboBoxPLAN_wildcard0" + i, "%", ini);
+            }
+            tc.write_ini_by_sectionKeyValueFilePath("PLAN", "comboBoxPLAN_andOR_05", "OR", ini);
+            tc.write_ini_by_sectionKeyValueFilePath("PLAN", "comboBoxPLAN_wildcard05", "%四%", ini);
+            using (mainForm f = new mainForm())
+            {
+                Seed(f);
+                Click(f, "buttonR_Click");
+                Assert.Equal(3, Get(f, "my_AB_strArr_failureCounter"));
+            }
+        }
+
+        [Fact]
         public void Several_winners_line_up_across_or_down_by_the_show_mode()
         {
             foreach (string mode in new[] { "横向", "纵向" })

@@ -134,10 +134,10 @@ namespace MivaZo.Tests
             tc.write_ini_by_sectionKeyValueFilePath("PLAN", "comboBoxPLAN_wildcard02", "%张%", ini);
             using (mainForm f = new mainForm())
             {
-                Assert.Equal(" AND (MivaZo_people_name LIKE '%'", Get(f, "checkBoxPLAN_SQL01"));
-                Assert.Equal(" OR MivaZo_people_name LIKE '%张%')", Get(f, "checkBoxPLAN_SQL02"));
-                Assert.Equal(" AND MivaZo_people_name LIKE '%'", Get(f, "checkBoxPLAN_SQL03"));
-                Assert.Equal(" AND MivaZo_people_name LIKE '%'", Get(f, "checkBoxTEMP_SQL01"));
+                Assert.Equal(" AND (MivaZo_people_name LIKE @comboBoxPLAN_wildcard01", Get(f, "checkBoxPLAN_SQL01"));
+                Assert.Equal(" OR MivaZo_people_name LIKE @comboBoxPLAN_wildcard02)", Get(f, "checkBoxPLAN_SQL02"));
+                Assert.Equal(" AND MivaZo_people_name LIKE @comboBoxPLAN_wildcard03", Get(f, "checkBoxPLAN_SQL03"));
+                Assert.Equal(" AND MivaZo_people_name LIKE @comboBoxTEMP_wildcard01", Get(f, "checkBoxTEMP_SQL01"));
             }
         }
 

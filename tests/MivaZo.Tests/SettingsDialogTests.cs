@@ -49,6 +49,9 @@ namespace MivaZo.Tests
         [Fact]
         public void J10_saved_settings_reach_the_ini_the_database_and_the_main_window()
         {
+            // 抽签音乐另放一个文件，选它而不是列表的第一项
+            string wav = Path.Combine(Dir, "wavs", "start", "z_start.wav");
+            File.Copy(Path.Combine(Dir, "wavs", "start", "default_start.wav"), wav, true);
             using (mainForm f = new mainForm())
             {
                 string conn = Database(f);
@@ -57,6 +60,7 @@ namespace MivaZo.Tests
                     if (d is CALBEVIK_SYSTEM_SETTINGS s)
                     {
                         Control<UITextBox>(s, "uiTextBox_theme").Text = "新年晚会";
+                        Control<UIComboBox>(s, "uiComboBox_playMusic").Text = "z_start.wav";
                         Control<UIComboBox>(s, "uiComboBox_showMode").Text = "纵向";
                         Control<UITextBox>(s, "uiTextBox_other_timeE").Text = "2030-01-01 00:00:00";
                         Call(s, "CALBEVIK_SYSTEM_SETTINGS_FormClosing", s, new FormClosingEventArgs(CloseReason.UserClosing, false));
@@ -75,11 +79,24 @@ namespace MivaZo.Tests
                 using (CALBEVIK_SYSTEM_SETTINGS s = new CALBEVIK_SYSTEM_SETTINGS())
                 {
                     Assert.Equal("纵向", Control<UIComboBox>(s, "uiComboBox_showMode").Text);
-                    Assert.Equal("default_start.wav", Control<UIComboBox>(s, "uiComboBox_playMusic").Text);
+                    Assert.Equal("z_start.wav", Control<UIComboBox>(s, "uiComboBox_playMusic").Text);
                     Assert.Equal("2030-01-01 00:00:00", Control<UITextBox>(s, "uiTextBox_other_timeE").Text);
+
+                    // 工作目录不是程序目录时，试听照样找到程序目录下的文件
+                    Directory.SetCurrentDirectory(Path.GetTempPath());
+                    try
+                    {
+                        Call(s, "uiButton_playTry_Click", s, EventArgs.Empty);
+                        Assert.StartsWith(Dir, ((System.Media.SoundPlayer)Get(s, "a")).SoundLocation);
+                    }
+                    finally
+                    {
+                        Directory.SetCurrentDirectory(Dir);
+                    }
                 }
                 Sql(conn, "update mivazo_time set mivazo_time_otherE='2000-01-01 00:00:00'");
             }
+            File.Delete(wav);
         }
 
         [Fact]
