@@ -38,7 +38,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J2_rounds_step_and_wrap_and_load_their_pool()
+        public void Rounds_step_and_wrap_and_load_their_pool()
         {
             using (mainForm f = new mainForm())
             {
@@ -58,7 +58,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J3_J4_start_stop_and_save_mark_the_winners_and_reload_them()
+        public void Start_stop_and_save_mark_the_winners_and_reload_them()
         {
             using (mainForm f = new mainForm())
             {
@@ -98,7 +98,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J4_auto_save_mode_saves_by_itself_after_the_stop()
+        public void Auto_save_mode_saves_by_itself_after_the_stop()
         {
             tc.write_ini_by_sectionKeyValueFilePath("MIVAZO", "uiComboBox_result_saveMode", "自动保存", ini);
             using (mainForm f = new mainForm())
@@ -116,7 +116,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J5_temp_rounds_roll_stop_and_save_their_own_state()
+        public void Temp_rounds_roll_stop_and_save_their_own_state()
         {
             tc.write_ini_by_sectionKeyValueFilePath("MIVAZO", "uiComboBox_tempNumber", "1", ini);
             using (mainForm f = new mainForm())
@@ -141,7 +141,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J6_show_the_theme_and_hide_everything()
+        public void Show_the_theme_and_hide_everything()
         {
             using (mainForm f = new mainForm())
             {
@@ -159,7 +159,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J7_reset_needs_the_days_code()
+        public void Reset_needs_the_days_code()
         {
             using (mainForm f = new mainForm())
             {

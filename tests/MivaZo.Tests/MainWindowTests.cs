@@ -14,7 +14,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J1_the_main_window_starts_from_the_shipped_settings()
+        public void The_main_window_starts_from_the_shipped_settings()
         {
             using (mainForm f = new mainForm())
             {
@@ -31,7 +31,7 @@ namespace MivaZo.Tests
         }
     
         [Fact]
-        public void J8_window_modes_and_closing()
+        public void Window_modes_and_closing()
         {
             using (mainForm f = new mainForm())
             {
@@ -63,7 +63,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J9_pictures_and_music_step_through_their_folders()
+        public void Pictures_and_music_step_through_their_folders()
         {
             string second = System.IO.Path.Combine(Dir, "images", "second.png");
             System.IO.File.Copy(System.IO.Path.Combine(Dir, "images", "default_bg.jpg"), second, true);

@@ -57,7 +57,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J13_import_a_workbook_then_edit_and_delete_people_from_the_list()
+        public void Import_a_workbook_then_edit_and_delete_people_from_the_list()
         {
             string path = Workbook(new XSSFWorkbook(), "people.xlsx", Heads,
                 new[] { "1", "", "张一", "13800000001", "销售部", "A", "", "" },
@@ -163,7 +163,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J14_export_writes_people_with_their_results()
+        public void Export_writes_people_with_their_results()
         {
             string path = Path.Combine(Path.GetTempPath(), "export.xlsx");
             using (mainForm f = new mainForm())
@@ -193,7 +193,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J15_rounds_set_up_in_the_form_are_what_the_main_window_steps_through()
+        public void Rounds_set_up_in_the_form_are_what_the_main_window_steps_through()
         {
             using (mainForm f = new mainForm())
             {

@@ -47,7 +47,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J10_saved_settings_reach_the_ini_the_database_and_the_main_window()
+        public void Saved_settings_reach_the_ini_the_database_and_the_main_window()
         {
             // 抽签音乐另放一个文件，选它而不是列表的第一项
             string wav = Path.Combine(Dir, "wavs", "start", "z_start.wav");
@@ -100,7 +100,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J10_links_renumber_people_and_the_days_code_resets_their_states()
+        public void Links_renumber_people_and_the_days_code_resets_their_states()
         {
             using (mainForm f = new mainForm())
             {
@@ -125,7 +125,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J10_J18_typed_codes_and_keys_open_their_windows()
+        public void Typed_codes_and_keys_open_their_windows()
         {
             using (CALBEVIK_SYSTEM_SETTINGS s = new CALBEVIK_SYSTEM_SETTINGS())
             {
@@ -154,7 +154,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J11_fonts_and_colours_are_stored_as_the_main_window_reads_them()
+        public void Fonts_and_colours_are_stored_as_the_main_window_reads_them()
         {
             using (mainForm f = new mainForm())
             {
@@ -190,7 +190,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J12_extra_conditions_select_the_next_pool()
+        public void Extra_conditions_select_the_next_pool()
         {
             tc.write_ini_by_sectionKeyValueFilePath("MIVAZO", "uiComboBox_planNumber", "1", ini);
             using (mainForm f = new mainForm())
@@ -225,7 +225,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J16_help_forms_open_from_their_keys_and_menus()
+        public void Help_forms_open_from_their_keys_and_menus()
         {
             using (mainForm f = new mainForm())
             {
@@ -239,7 +239,7 @@ namespace MivaZo.Tests
         }
 
         [Fact]
-        public void J18_source_3_goes_through_the_activation_check_which_refuses_and_exits()
+        public void Source_3_goes_through_the_activation_check_which_refuses_and_exits()
         {
             string json = Path.Combine(Dir, "settings", "settings.json");
             string shipped = File.ReadAllText(json);
