@@ -17,9 +17,9 @@ namespace MivaZo
         /// can stop whatever the try buttons started. Each try button replaces its player with a
         /// new instance.
         /// </summary>
-        private System.Media.SoundPlayer a = new System.Media.SoundPlayer();
-        private System.Media.SoundPlayer b = new System.Media.SoundPlayer();
-        private System.Media.SoundPlayer c = new System.Media.SoundPlayer();
+        private System.Media.SoundPlayer roll_music = new System.Media.SoundPlayer();
+        private System.Media.SoundPlayer stop_music = new System.Media.SoundPlayer();
+        private System.Media.SoundPlayer bg_music = new System.Media.SoundPlayer();
         //
         private string DATASOURCE_STR_0 = "";
         private string DATASOURCE_STR_1 = "";
@@ -512,9 +512,9 @@ namespace MivaZo
         {
             // Previews are stopped before the prompt so no sound keeps playing while it waits for
             // an answer.
-            a.Stop();
-            b.Stop();
-            c.Stop();
+            roll_music.Stop();
+            stop_music.Stop();
+            bg_music.Stop();
             // 构造对话框传入对话框的标题、显示的信息、YES按钮文字、NO按钮文字；返回值是否点击了YES按钮布尔值
             DialogResult dr = MessageBox.Show("是否保存文件？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             // Nothing is written unless the answer is Yes.
@@ -577,8 +577,7 @@ namespace MivaZo
                 string strSQL_TIME_mivazo = "update mivazo_time" + normemex_user_id + " set mivazo_time_saomaS='" + this.uiTextBox_saomao_timeS.Text.Replace("'", "''") + "', mivazo_time_saomaE='" + this.uiTextBox_saomao_timeE.Text.Replace("'", "''") + "', mivazo_time_shouji_yaohaoS='" + this.uiTextBox_yaohao_timeS.Text.Replace("'", "''") + "', mivazo_time_shouji_yaohaoE='" + this.uiTextBox_yaohao_timeE.Text.Replace("'", "''") + "', mivazo_time_otherS='" + this.uiTextBox_other_timeS.Text.Replace("'", "''") + "', mivazo_time_otherE='" + this.uiTextBox_other_timeE.Text.Replace("'", "''") + "',mivazo_time_updateTime=getDate();";
                 // The update has no WHERE clause, so it sets every row of mivazo_time plus the
                 // user id. get_time reads only the row with key 100001. Single quotes in the text
-                // boxes are doubled so they stay inside the SQL literals. The local b hides the
-                // player field b, which was stopped above.
+                // boxes are doubled so they stay inside the SQL literals.
                 bool b = tc.exe_sql_bool(DATASOURCE_STR, strSQL_TIME_mivazo);
                 if (b)
                 {
@@ -629,50 +628,50 @@ namespace MivaZo
         private void uiButton_playTry_Click(object sender, EventArgs e)
         {
             //
-            a = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\start\\" + uiComboBox_playMusic.Text);
+            roll_music = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\start\\" + uiComboBox_playMusic.Text);
             try
             {
-                a.Play();
+                roll_music.Play();
             }
             catch
             {
                 //播放缺省音乐
-                a = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\wavs\\default_start.wav");
+                roll_music = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\wavs\\default_start.wav");
                 // The fallback is under wavs\wavs, not under wavs\start. Exceptions from this
                 // second Play are not caught here and reach the event handler's caller.
-                a.Play();
+                roll_music.Play();
             }
         }
 
         private void uiButton_stopTry_Click(object sender, EventArgs e)
         {
             //
-            b = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\stop\\" + uiComboBox_stopMusic.Text);
+            stop_music = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\stop\\" + uiComboBox_stopMusic.Text);
             try
             {
-                b.Play();
+                stop_music.Play();
             }
             catch
             {
                 //播放缺省音乐
-                b = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\wavs\\default_stop.wav");
-                b.Play();
+                stop_music = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\wavs\\default_stop.wav");
+                stop_music.Play();
             }
         }
 
         private void uiButton_bgTry_Click(object sender, EventArgs e)
         {
             //
-            c = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\bg\\" + uiComboBox_bg_music.Text);
+            bg_music = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\bg\\" + uiComboBox_bg_music.Text);
             try
             {
-                c.Play();
+                bg_music.Play();
             }
             catch
             {
                 //播放缺省音乐
-                c = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\wavs\\default_bg.wav");
-                c.Play();
+                bg_music = new System.Media.SoundPlayer(Application.StartupPath + "\\wavs\\wavs\\default_bg.wav");
+                bg_music.Play();
             }
 
         }
@@ -733,12 +732,11 @@ namespace MivaZo
                 // quote-escaped in the same way as the time fields.
                 for (int i = 0; i < this.countInt100000; i++)
                 {
-                    strSqlAllq = strSqlAllq + "update mivazo_people" + normemex_user_id + " set mivazo_people_code='" + (i + plusInt).ToString() + "' where mivazo_people_key='" + this.arrStr100000[i].ToString().Replace("'", "''") + "';";
+                    strSqlAllq = strSqlAllq + "update mivazo_people" + normemex_user_id + " set mivazo_people_code='" + (i + plusInt).ToString() + "' where mivazo_people_key='" + this.arrStr100000[i].Replace("'", "''") + "';";
                 }
                 // All updates go in one batch string through a single exe_sql_bool call. The
                 // message text is the same whatever it returns.
-                bool ssj_b = tc.exe_sql_bool(DATASOURCE_STR, strSqlAllq);
-                if (ssj_b)
+                if (tc.exe_sql_bool(DATASOURCE_STR, strSqlAllq))
                 {
                     CALBEVIK_MESSAGE_BOX MB_USER = new CALBEVIK_MESSAGE_BOX();
                     MB_USER.messageBoxInfo = "执行成功！";
@@ -776,10 +774,9 @@ namespace MivaZo
                 string strSqlAllq = "";
                 for (int i = 0; i < this.countInt100000; i++)
                 {
-                    strSqlAllq = strSqlAllq + "update mivazo_people" + normemex_user_id + " set mivazo_people_code='" + (i + plusInt).ToString() + "' where mivazo_people_key='" + this.arrStr100000[i].ToString().Replace("'", "''") + "';";
+                    strSqlAllq = strSqlAllq + "update mivazo_people" + normemex_user_id + " set mivazo_people_code='" + (i + plusInt).ToString() + "' where mivazo_people_key='" + this.arrStr100000[i].Replace("'", "''") + "';";
                 }
-                bool ssj_b = tc.exe_sql_bool(DATASOURCE_STR, strSqlAllq);
-                if (ssj_b)
+                if (tc.exe_sql_bool(DATASOURCE_STR, strSqlAllq))
                 {
                     CALBEVIK_MESSAGE_BOX MB_USER = new CALBEVIK_MESSAGE_BOX();
                     MB_USER.messageBoxInfo = "执行成功！";
@@ -817,10 +814,9 @@ namespace MivaZo
                 string strSqlAllq = "";
                 for (int i = 0; i < this.countInt100000; i++)
                 {
-                    strSqlAllq = strSqlAllq + "update mivazo_people" + normemex_user_id + " set mivazo_people_no1='" + (i + plusInt).ToString() + "' where mivazo_people_key='" + this.arrStr100000[i].ToString().Replace("'", "''") + "';";
+                    strSqlAllq = strSqlAllq + "update mivazo_people" + normemex_user_id + " set mivazo_people_no1='" + (i + plusInt).ToString() + "' where mivazo_people_key='" + this.arrStr100000[i].Replace("'", "''") + "';";
                 }
-                bool ssj_b = tc.exe_sql_bool(DATASOURCE_STR, strSqlAllq);
-                if (ssj_b)
+                if (tc.exe_sql_bool(DATASOURCE_STR, strSqlAllq))
                 {
                     CALBEVIK_MESSAGE_BOX MB_USER = new CALBEVIK_MESSAGE_BOX();
                     MB_USER.messageBoxInfo = "执行成功！";
@@ -857,10 +853,9 @@ namespace MivaZo
                 string strSqlAllq = "";
                 for (int i = 0; i < this.countInt100000; i++)
                 {
-                    strSqlAllq = strSqlAllq + "update mivazo_people" + normemex_user_id + " set mivazo_people_no1='" + (i + plusInt).ToString() + "' where mivazo_people_key='" + this.arrStr100000[i].ToString().Replace("'", "''") + "';";
+                    strSqlAllq = strSqlAllq + "update mivazo_people" + normemex_user_id + " set mivazo_people_no1='" + (i + plusInt).ToString() + "' where mivazo_people_key='" + this.arrStr100000[i].Replace("'", "''") + "';";
                 }
-                bool ssj_b = tc.exe_sql_bool(DATASOURCE_STR, strSqlAllq);
-                if (ssj_b)
+                if (tc.exe_sql_bool(DATASOURCE_STR, strSqlAllq))
                 {
                     CALBEVIK_MESSAGE_BOX MB_USER = new CALBEVIK_MESSAGE_BOX();
                     MB_USER.messageBoxInfo = "执行成功！";
@@ -955,16 +950,16 @@ namespace MivaZo
                     string word_thanks = "谢谢参与";
                     string word_thanksTemp = "谢谢参与";
                     //
-                    string strSQl_15 = "update mivazo_people" + normemex_user_id + " set mivazo_people_markPlanState='" + word_thanks + "',mivazo_people_markTempState='" + word_thanksTemp + "',mivazo_people_resetTime=getdate() where mivazo_people_invalid=1;";
+                    string strSQL_people = "update mivazo_people" + normemex_user_id + " set mivazo_people_markPlanState='" + word_thanks + "',mivazo_people_markTempState='" + word_thanksTemp + "',mivazo_people_resetTime=getdate() where mivazo_people_invalid=1;";
                     // The two updates run separately with no shared transaction. If the first
                     // succeeds and the second fails, the first change stays, and the message shows
                     // both results.
-                    bool is15 = tc.exe_sql_bool(DATASOURCE_STR, strSQl_15);
+                    bool people_bool = tc.exe_sql_bool(DATASOURCE_STR, strSQL_people);
                     //
-                    string strSQL_24 = "update mivazo_number" + normemex_user_id + " set mivazo_number_markPlanState='" + word_thanks + "',mivazo_number_markTempState='" + word_thanksTemp + "',mivazo_number_resetTime=getdate() where mivazo_number_invalid=1;";
-                    bool is24 = tc.exe_sql_bool(DATASOURCE_STR, strSQL_24);
+                    string strSQL_number = "update mivazo_number" + normemex_user_id + " set mivazo_number_markPlanState='" + word_thanks + "',mivazo_number_markTempState='" + word_thanksTemp + "',mivazo_number_resetTime=getdate() where mivazo_number_invalid=1;";
+                    bool number_bool = tc.exe_sql_bool(DATASOURCE_STR, strSQL_number);
                     //
-                    if (is15 && is24)
+                    if (people_bool && number_bool)
                     {
                         //
                         CALBEVIK_MESSAGE_BOX MB_USER1234 = new CALBEVIK_MESSAGE_BOX();
@@ -977,7 +972,7 @@ namespace MivaZo
                     {
                         //
                         CALBEVIK_MESSAGE_BOX MB_USER1234 = new CALBEVIK_MESSAGE_BOX();
-                        MB_USER1234.messageBoxInfo = "初始化失败！  b：" + is15.ToString() + " c：" + is24.ToString() + "。";
+                        MB_USER1234.messageBoxInfo = "初始化失败！  b：" + people_bool.ToString() + " c：" + number_bool.ToString() + "。";
                         MB_USER1234.ShowDialog();
                         //
                         this.uiTextBox_special.Text = "";

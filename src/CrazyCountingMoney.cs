@@ -25,7 +25,7 @@ namespace MivaZo
         IntPtr OldWndProc = IntPtr.Zero;
 
         public string []names_strArr = new string[10];
-        public int []amount_strArr = new int[10];
+        public int []amount_intArr = new int[10];
 
         public string[] namesTempShow_strArr = new string[10];
         int all_int = 0;//总人数
@@ -49,12 +49,10 @@ namespace MivaZo
             this.KeyPreview = true;
             my_settings_initi();
             Wpr = new FlaWndProc(this.FlashWndProc);
-            int count = 10;
             for (int i = 0; i < 10; i++)
             {
-                count--;
                 namesTempShow_strArr[i] = (i + 1).ToString();
-                amount_strArr[i] = 0;
+                amount_intArr[i] = 0;
             }
             this.labelNUMBER.Text = "";
             this.labelPERSENT.Text = "";
@@ -105,7 +103,7 @@ namespace MivaZo
             // message goes on to the procedure saved in OldWndProc.
             if (msg == 516)//禁用右键
             {
-                return (IntPtr)0;
+                return IntPtr.Zero;
             }
             else
             {
@@ -179,7 +177,7 @@ namespace MivaZo
                 this.chart_operation.Series[0].Label = "#VAL\r\n#VALX";
                 this.chart_operation.Series[0].ToolTip = "#VALX\r\n#VAL";//#VALX指X轴坐标，#VAL指Y轴坐标，可以在此设置鼠标放上去所显示的值
                 this.chart_operation.Series[0].ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Column;//将图表类型设置为柱状图
-                this.chart_operation.Series[0].Points.DataBindXY(namesTempShow_strArr, amount_strArr);
+                this.chart_operation.Series[0].Points.DataBindXY(namesTempShow_strArr, amount_intArr);
                 this.chart_operation.Series[0].Color = Color.FromArgb(248, 99, 99);
                 this.chart_operation.Series[0].BorderWidth = 3; //折线宽度，该属性要想生效，必须设置为：chartArea.Series.BorderWidth 
 
@@ -247,7 +245,7 @@ namespace MivaZo
             for (int i = 0; i < 10; i++)
             {
                 names_strArr[i] = (i + 1).ToString();
-                amount_strArr[i] = 0;
+                amount_intArr[i] = 0;
             }
             SqlConnection sql = new SqlConnection(DATASOURCE_STR);
             // The key is appended to "mivazo" to form the table and every column name, so key
@@ -262,12 +260,12 @@ namespace MivaZo
                 DataSet ds = new DataSet();
                 da.Fill(ds);
                 int i = 0;
-                foreach (DataRow dc in ds.Tables[0].Rows)
+                foreach (DataRow dr in ds.Tables[0].Rows)
                 {
-                    names_strArr[i] = dc["mivazo" + user_key + "_name"].ToString();
+                    names_strArr[i] = dr["mivazo" + user_key + "_name"].ToString();
                     // The bar height is int1 times 100, so a stored 7 shows as 700. A NULL score
                     // gives an empty string, which int.Parse rejects.
-                    amount_strArr[i] = int.Parse(dc["mivazo" + user_key + "_int1"].ToString())*100;
+                    amount_intArr[i] = int.Parse(dr["mivazo" + user_key + "_int1"].ToString())*100;
                     i++;
                 }
                 sql.Close();

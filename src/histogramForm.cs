@@ -28,7 +28,7 @@ namespace MivaZo
             for (int i = 0; i < 10; i++)
             {
                 this.namesTempShow_strArr[i] =  this.names_strArr[i];
-                this.amount_strArr[i] = 0;
+                this.amount_intArr[i] = 0;
 
             }
             // A Transparent back colour only shows the parent, so the chart must be parented to
@@ -43,11 +43,11 @@ namespace MivaZo
 
         private void set_pic_box(PictureBox p, string pic)
         {
-            string text = "default_bg.jpg";
+            string defaultImg_str = "default_bg.jpg";
             // A blank or whitespace-only name falls back to the default picture.
             if (pic.Trim() == "")
             {
-                pic = text;
+                pic = defaultImg_str;
             }
             try
             {
@@ -55,7 +55,7 @@ namespace MivaZo
             }
             catch
             {
-                pic = text;
+                pic = defaultImg_str;
                 // A failure here is not caught and propagates out of the constructor.
                 p.Image = Image.FromFile(Path.Combine(Application.StartupPath, "images", "images", pic));
             }
@@ -90,7 +90,7 @@ namespace MivaZo
                 this.chart_operation.Series[0].Label = "#VAL\r\n#VALX";
                 this.chart_operation.Series[0].ToolTip = "#VALX\r\n#VAL";
                 this.chart_operation.Series[0].ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Column;
-                this.chart_operation.Series[0].Points.DataBindXY(namesTempShow_strArr, amount_strArr);
+                this.chart_operation.Series[0].Points.DataBindXY(namesTempShow_strArr, amount_intArr);
                 this.chart_operation.Series[0].Color = Color.FromArgb(248, 99, 99);
                 this.chart_operation.Series[0].BorderWidth = 3;
                 this.chart_operation.Series[0].MarkerBorderColor = Color.FromArgb(255, 104, 103);
@@ -150,7 +150,7 @@ namespace MivaZo
                 // left to right. Example on tick 3: rank 1 is 3030 to 3297 and rank 10 is 330 to
                 // 597. The value stays within int while times_int is below about 1.95 million
                 // (2^31 / 1099).
-                this.amount_strArr[i] = (randomInt(10, 100) + (left + 1) * 100) * times_int;
+                this.amount_intArr[i] = (randomInt(10, 100) + (left + 1) * 100) * times_int;
                 // The rank prefix is written only to the display copy, so names_strArr keeps bare
                 // names and prefixes never pile up across ticks.
                 this.namesTempShow_strArr[i] = (i + 1).ToString() + "." + this.names_strArr[i];
@@ -158,7 +158,7 @@ namespace MivaZo
             this.initi_chart_operation();
         }
 
-        private void countMoneyForm_KeyDown(object sender, KeyEventArgs e)
+        private void histogramForm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Space)
             {
@@ -184,7 +184,7 @@ namespace MivaZo
         }
 
 
-        private void countMoneyForm_Load(object sender, EventArgs e)
+        private void histogramForm_Load(object sender, EventArgs e)
         {
             this.chart_operation.Width = this.Width;
             this.chart_operation.Height = this.Height;
@@ -267,8 +267,8 @@ namespace MivaZo
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "countMoneyForm";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.countMoneyForm_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.countMoneyForm_KeyDown);
+            this.Load += new System.EventHandler(this.histogramForm_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.histogramForm_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.chart_operation)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
@@ -279,7 +279,7 @@ namespace MivaZo
 
         public string[] names_strArr = new string[10];
 
-        public int[] amount_strArr = new int[10];
+        public int[] amount_intArr = new int[10];
 
         public string[] namesTempShow_strArr = new string[10];
 

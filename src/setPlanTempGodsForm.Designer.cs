@@ -272,7 +272,7 @@ namespace MivaZo
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "数据设置";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DaoRuForm_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.setPlanTempGodsForm_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

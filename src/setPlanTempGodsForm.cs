@@ -269,8 +269,7 @@ namespace MivaZo
             //获取选中的文件名
             if (opd.ShowDialog() == DialogResult.OK)
             {
-                string filePath = opd.FileName;
-                GetDataFromExcelWithAppointSheetName(filePath);
+                GetDataFromExcelWithAppointSheetName(opd.FileName);
             }
         }
 
@@ -329,8 +328,7 @@ namespace MivaZo
                 // Anything that is not a whole number within int range, including empty text, logs
                 // the error and returns 0. A literal "0" also returns 0, so callers cannot tell
                 // the two apart.
-                int final_int = int.Parse(str); // 必须是整数字符，否则转换失败
-                return final_int;
+                return int.Parse(str); // 必须是整数字符，否则转换失败
             }
             catch (Exception ex)
             {
@@ -347,9 +345,8 @@ namespace MivaZo
         private String get_standard_code(String str)
         {
             int count = 0;
-            String str_0 = str;
             char[] chars = str.ToCharArray();
-            for (int i = 0; i < str_0.Length; i = i + 1)
+            for (int i = 0; i < str.Length; i = i + 1)
             {
 
                 if (chars[i] == '-')
@@ -366,7 +363,7 @@ namespace MivaZo
                     // Any segment that is zero or not a number leaves the code unchanged.
                     if (get_int_from_string(str_array[i]) == 0)
                     {
-                        return str_0;
+                        return str;
                     }
                 }
                 // The first segment is padded to two digits. A three-digit last segment has its
@@ -379,7 +376,7 @@ namespace MivaZo
                 // An empty middle segment, as in "1--5", is returned unchanged before splitting.
                 if (str.IndexOf("--") != -1)
                 {
-                    return str_0;
+                    return str;
                 }
 
                 char split_char = '-';//你要分割的分隔符
@@ -389,7 +386,7 @@ namespace MivaZo
                 {
                     if (get_int_from_string(str_array[i]) == 0)
                     {
-                        return str_0;
+                        return str;
                     }
                 }
 
@@ -400,7 +397,7 @@ namespace MivaZo
 
 
             // Codes with no dash, or with more than two, are returned as given.
-            return str_0;
+            return str;
         }
 
         public void get_listView_people_info(String temp_String_conn, String temp_string_sql)
@@ -429,7 +426,6 @@ namespace MivaZo
                 cmd_conn.Open();
                 DataSet ds = new DataSet();
                 myCommand.Fill(ds);
-                String DateTime_0 = DateTime.Now.Year.ToString().PadLeft(4, '0') + "-" + DateTime.Now.Month.ToString().PadLeft(2, '0') + "-" + DateTime.Now.Day.ToString().PadLeft(2, '0');
                 string[] arrFileds = new string[9];
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
@@ -513,7 +509,6 @@ namespace MivaZo
                 cmd_conn.Open();
                 DataSet ds = new DataSet();
                 myCommand.Fill(ds);
-                String DateTime_0 = DateTime.Now.Year.ToString().PadLeft(4, '0') + "-" + DateTime.Now.Month.ToString().PadLeft(2, '0') + "-" + DateTime.Now.Day.ToString().PadLeft(2, '0');
                 string[] arrFileds = new string[9];
 
                 foreach (DataRow dr in ds.Tables[0].Rows)
@@ -610,7 +605,7 @@ namespace MivaZo
             this.Close();
         }
 
-        private void DaoRuForm_KeyDown(object sender, KeyEventArgs e)
+        private void setPlanTempGodsForm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -710,23 +705,23 @@ namespace MivaZo
         }
         private bool reset_gods_info()
         {
-            int count_process = 0;
-            int count_count = 0;
+            int count_people = 0;
+            int count_round = 0;
             if (uiRadioButton1.Checked)//1
             {
-                count_process = UpdateRecords_mivazo_people("mivazo_people_planCode");
-                count_count = UpdateRecords_mivazo_round("mivazo_round_planCode");
+                count_people = UpdateRecords_mivazo_people("mivazo_people_planCode");
+                count_round = UpdateRecords_mivazo_round("mivazo_round_planCode");
             }
             else//0
             {
-                count_process = UpdateRecords_mivazo_people("mivazo_people_tempCode");
-                count_count = UpdateRecords_mivazo_round("mivazo_round_tempCode");
+                count_people = UpdateRecords_mivazo_people("mivazo_people_tempCode");
+                count_round = UpdateRecords_mivazo_round("mivazo_round_tempCode");
             }
 
             // Both tables must report at least one updated row, so an empty table on either side
             // reports failure. Participants are rewritten before rounds, so a round failure leaves
             // participant codes already changed.
-            if (count_process > 0 && count_count > 0)
+            if (count_people > 0 && count_round > 0)
             {
                 return true;
             }

@@ -87,7 +87,7 @@ namespace MivaZo.Tests
                     try
                     {
                         Call(s, "uiButton_playTry_Click", s, EventArgs.Empty);
-                        Assert.StartsWith(Dir, ((System.Media.SoundPlayer)Get(s, "a")).SoundLocation);
+                        Assert.StartsWith(Dir, ((System.Media.SoundPlayer)Get(s, "roll_music")).SoundLocation);
                     }
                     finally
                     {
