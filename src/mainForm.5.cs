@@ -25,104 +25,104 @@ namespace MivaZo
             // changes.
             if (need_count == 1)
             {
-                int c01_x1 = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
+                int title_x = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
                 // The vertical block is two title heights plus one label row. Example: Height 800,
                 // title 40, label 60 gives 400 - (80 + 60) / 2 = 330.
-                int c01_y1 = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height* 1   + this.height_int * 0) / 2;
+                int title_y = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height* 1   + this.height_int * 0) / 2;
 
-                label_titleTopMiddle.Location = new Point(c01_x1, c01_y1);
+                label_titleTopMiddle.Location = new Point(title_x, title_y);
 
                 g_left_value = get_my_gLeft_value(1);
                 // The grid starts two title heights below the title's top, so the title band is
                 // twice the title label's height.
-                g_top_value = c01_y1 + (this.label_titleTopMiddle.Height * 2);
+                g_top_value = title_y + (this.label_titleTopMiddle.Height * 2);
             }
             else if (need_count == 2)
             {
-                int c01_x1 = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
-                int c01_y1 = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 1 + this.height_int * 0) / 2;
-                label_titleTopMiddle.Location = new Point(c01_x1, c01_y1);
+                int title_x = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
+                int title_y = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 1 + this.height_int * 0) / 2;
+                label_titleTopMiddle.Location = new Point(title_x, title_y);
                 g_left_value = get_my_gLeft_value(2);
-                g_top_value = c01_y1 + (this.label_titleTopMiddle.Height * 2);
+                g_top_value = title_y + (this.label_titleTopMiddle.Height * 2);
             }
             else if (need_count == 3)
             {
-                int c01_x1 = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
-                int c01_y1 = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 1 + this.height_int * 0) / 2;
-                label_titleTopMiddle.Location = new Point(c01_x1, c01_y1);
+                int title_x = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
+                int title_y = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 1 + this.height_int * 0) / 2;
+                label_titleTopMiddle.Location = new Point(title_x, title_y);
                 g_left_value = get_my_gLeft_value(3);
-                g_top_value = c01_y1 + (this.label_titleTopMiddle.Height * 2);
+                g_top_value = title_y + (this.label_titleTopMiddle.Height * 2);
             }
             else if (need_count == 4)
             {
-                int c01_x1 = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
-                int c01_y1 = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 1 + this.height_int * 0) / 2;
-                label_titleTopMiddle.Location = new Point(c01_x1, c01_y1);
+                int title_x = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
+                int title_y = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 1 + this.height_int * 0) / 2;
+                label_titleTopMiddle.Location = new Point(title_x, title_y);
                 g_left_value = get_my_gLeft_value(4);
-                g_top_value = c01_y1 + (this.label_titleTopMiddle.Height * 2);
+                g_top_value = title_y + (this.label_titleTopMiddle.Height * 2);
             }
             else if (need_count == 5)
             {
-                int c01_x1 = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
-                int c01_y1 = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 1 + this.height_int * 0) / 2;
-                label_titleTopMiddle.Location = new Point(c01_x1, c01_y1);
+                int title_x = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
+                int title_y = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 1 + this.height_int * 0) / 2;
+                label_titleTopMiddle.Location = new Point(title_x, title_y);
                 g_left_value = get_my_gLeft_value(5);
-                g_top_value = c01_y1 + (this.label_titleTopMiddle.Height * 2);
+                g_top_value = title_y + (this.label_titleTopMiddle.Height * 2);
             }
             else if (need_count == 6)
             {
-                int c01_x1 = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
-                int c01_y1 = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 1 + this.height_int * 0) / 2;
-                label_titleTopMiddle.Location = new Point(c01_x1, c01_y1);
+                int title_x = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
+                int title_y = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 1 + this.height_int * 0) / 2;
+                label_titleTopMiddle.Location = new Point(title_x, title_y);
 
                 g_left_value = get_my_gLeft_value(6);
-                g_top_value = c01_y1 + (this.label_titleTopMiddle.Height * 2);
+                g_top_value = title_y + (this.label_titleTopMiddle.Height * 2);
             }
             else if (need_count > 6 && need_count <= 12)
             {
-                int c01_x1 = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
+                int title_x = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
                 // From here on every branch uses six columns. Rows are ceil(need_count / 6), and
                 // the block height counts one height_int gap between each pair of rows. Example:
                 // title 40, label 60, gap 20, two rows gives a block of 80 + 120 + 20 = 220.
-                int c01_y1 = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 2 + this.height_int * 1) / 2;
-                label_titleTopMiddle.Location = new Point(c01_x1, c01_y1);
+                int title_y = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 2 + this.height_int * 1) / 2;
+                label_titleTopMiddle.Location = new Point(title_x, title_y);
                 g_left_value = get_my_gLeft_value(6);
-                g_top_value = c01_y1 + (this.label_titleTopMiddle.Height * 2);
+                g_top_value = title_y + (this.label_titleTopMiddle.Height * 2);
 
             }
             else if (need_count > 12 && need_count <= 18)
             {
-                int c01_x1 = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
-                int c01_y1 = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 3 + this.height_int * 2) / 2;
-                label_titleTopMiddle.Location = new Point(c01_x1, c01_y1);
+                int title_x = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
+                int title_y = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 3 + this.height_int * 2) / 2;
+                label_titleTopMiddle.Location = new Point(title_x, title_y);
                 g_left_value = get_my_gLeft_value(6);
-                g_top_value = c01_y1 + (this.label_titleTopMiddle.Height * 2);
+                g_top_value = title_y + (this.label_titleTopMiddle.Height * 2);
             }
             else if (need_count > 18 && need_count <= 24)
             {
-                int c01_x1 = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
-                int c01_y1 = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 4 + this.height_int * 3) / 2;
-                label_titleTopMiddle.Location = new Point(c01_x1, c01_y1);
+                int title_x = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
+                int title_y = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 4 + this.height_int * 3) / 2;
+                label_titleTopMiddle.Location = new Point(title_x, title_y);
                 g_left_value = get_my_gLeft_value(6);
-                g_top_value = c01_y1 + (this.label_titleTopMiddle.Height * 2);
+                g_top_value = title_y + (this.label_titleTopMiddle.Height * 2);
             }
             else if (need_count > 24 && need_count <= 30)
             {
-                int c01_x1 = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
-                int c01_y1 = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 5 + this.height_int * 4) / 2;
-                label_titleTopMiddle.Location = new Point(c01_x1, c01_y1);
+                int title_x = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
+                int title_y = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 5 + this.height_int * 4) / 2;
+                label_titleTopMiddle.Location = new Point(title_x, title_y);
                 g_left_value = get_my_gLeft_value(6);
-                g_top_value = c01_y1 + (this.label_titleTopMiddle.Height * 2);
+                g_top_value = title_y + (this.label_titleTopMiddle.Height * 2);
             }
             else
             {
                 // A need_count of zero, a negative one or one above thirty falls here and takes
                 // the full five-row layout.
-                int c01_x1 = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
-                int c01_y1 = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 5 + this.height_int * 4) / 2;
-                label_titleTopMiddle.Location = new Point(c01_x1, c01_y1);
+                int title_x = this.Width / 2 - this.label_titleTopMiddle.Width / 2;
+                int title_y = this.Height / 2 - (this.label_titleTopMiddle.Height * 2 + this.label01.Height * 5 + this.height_int * 4) / 2;
+                label_titleTopMiddle.Location = new Point(title_x, title_y);
                 g_left_value = get_my_gLeft_value(6);
-                g_top_value = c01_y1 + (this.label_titleTopMiddle.Height * 2);
+                g_top_value = title_y + (this.label_titleTopMiddle.Height * 2);
             }
             // The grid steps columns by leftLabelWidth + comboBox_Hspace, while the centring above
             // uses the label01 + label01A span. The block is only centred when the caller's
@@ -180,8 +180,7 @@ namespace MivaZo
             // integer division before multiplying by n, so odd widths lose a pixel per column.
             // Example: Width 1920, widths 150 and 50, space 20, Hspace 30, n 6, shift 0 gives 960
             // - 110*6 - 15*5 = 225.
-            int g_left_value = this.Width / 2 - (this.label01.Width + this.label01A.Width + this.comboBox_left_right_space) / 2 * n - this.comboBox_Hspace / 2 * (n - 1) - this.comboBox_leftPianYi;
-            return g_left_value;
+            return this.Width / 2 - (this.label01.Width + this.label01A.Width + this.comboBox_left_right_space) / 2 * n - this.comboBox_Hspace / 2 * (n - 1) - this.comboBox_leftPianYi;
         }
 
 

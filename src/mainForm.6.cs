@@ -402,7 +402,7 @@ namespace MivaZo
         private void mainForm_SizeChanged(object sender, EventArgs e)
         {
             // The mode is matched by its exact text "横向"; any other value, including an empty one,
-            // uses set_60label_location_0.
+            // uses set_60label_location_vertical.
             if (uiComboBox_showMode == "横向")
             {
                 // A zero width on label01A is taken to mean the right column is not in use, so
@@ -419,17 +419,15 @@ namespace MivaZo
             }
             else
             {
-                set_60label_location_0(label01.Height, label01.Width, label01A.Width);
+                set_60label_location_vertical(label01.Height, label01.Width, label01A.Width);
             }
 
 
             // The title is centred horizontally and its middle is placed at one sixth of the
             // form's height, using integer division. For a 1920x1080 form and a 600x100 title, x =
             // 960 - 300 = 660 and y = 180 - 50 = 130.
-            int width = this.Width;
-            int height = this.Height;
-            int loc_x = width / 2 - label_titleTopMiddle.Width / 2;
-            int loc_y = height / 6 - label_titleTopMiddle.Height / 2;
+            int loc_x = this.Width / 2 - label_titleTopMiddle.Width / 2;
+            int loc_y = this.Height / 6 - label_titleTopMiddle.Height / 2;
             label_titleTopMiddle.Location = new Point(loc_x, loc_y);
         }
         /// <summary>

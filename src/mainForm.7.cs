@@ -57,7 +57,7 @@ namespace MivaZo
                 // This is the same window call used when leaving full screen, made before the
                 // window closes.
                 IntPtr windowHandle = FindWindow("Shell_traywnd", null);
-                SetWindowPos(windowHandle, 0, 0, 0, 0, 0, 64u);
+                SetWindowPos(windowHandle, 0, 0, 0, 0, 0, SWP_SHOWWINDOW);
 
                 e.Cancel = false;
                 Win32.AnimateWindow(this.Handle, 1000, 327696);
@@ -665,11 +665,11 @@ namespace MivaZo
             // full screen and anything else returns to a normal sizable window.
             if (this.FormBorderStyle == FormBorderStyle.Sizable)
             {
-                // The 128u call is paired with going borderless and the 64u call with going back
-                // to sizable; the same pairing is used by the A key, by the S, D and F keys, and
-                // on close.
+                // The SWP_HIDEWINDOW call is paired with going borderless and the SWP_SHOWWINDOW call
+                // with going back to sizable; the same pairing is used by the A key, by the S, D and F
+                // keys, and on close.
                 IntPtr windowHandle = FindWindow("Shell_traywnd", null);
-                SetWindowPos(windowHandle, 0, 0, 0, 0, 0, 128u);
+                SetWindowPos(windowHandle, 0, 0, 0, 0, 0, SWP_HIDEWINDOW);
 
                 this.FormBorderStyle = FormBorderStyle.None;
                 WindowState = FormWindowState.Maximized;
@@ -677,7 +677,7 @@ namespace MivaZo
             else
             {
                 IntPtr windowHandle = FindWindow("Shell_traywnd", null);
-                SetWindowPos(windowHandle, 0, 0, 0, 0, 0, 64u);
+                SetWindowPos(windowHandle, 0, 0, 0, 0, 0, SWP_SHOWWINDOW);
 
                 this.FormBorderStyle = FormBorderStyle.Sizable;
                 WindowState = FormWindowState.Normal;
@@ -719,7 +719,7 @@ namespace MivaZo
             if(e.KeyCode == Keys.A)
             {
                 IntPtr windowHandle = FindWindow("Shell_traywnd", null);
-                SetWindowPos(windowHandle, 0, 0, 0, 0, 0, 128u);
+                SetWindowPos(windowHandle, 0, 0, 0, 0, 0, SWP_HIDEWINDOW);
 
                 this.FormBorderStyle = FormBorderStyle.None;
                 WindowState = FormWindowState.Maximized;
@@ -727,7 +727,7 @@ namespace MivaZo
             else if(e.KeyCode == Keys.S)
             {
                 IntPtr windowHandle = FindWindow("Shell_traywnd", null);
-                SetWindowPos(windowHandle, 0, 0, 0, 0, 0, 64u);
+                SetWindowPos(windowHandle, 0, 0, 0, 0, 0, SWP_SHOWWINDOW);
 
                 this.FormBorderStyle = FormBorderStyle.Sizable;
                 WindowState = FormWindowState.Maximized;
@@ -735,7 +735,7 @@ namespace MivaZo
             else if(e.KeyCode == Keys.D)
             {
                 IntPtr windowHandle = FindWindow("Shell_traywnd", null);
-                SetWindowPos(windowHandle, 0, 0, 0, 0, 0, 64u);
+                SetWindowPos(windowHandle, 0, 0, 0, 0, 0, SWP_SHOWWINDOW);
 
                 this.FormBorderStyle = FormBorderStyle.Sizable;
                 WindowState = FormWindowState.Normal;
@@ -743,7 +743,7 @@ namespace MivaZo
             else if(e.KeyCode == Keys.F)
             {
                 IntPtr windowHandle = FindWindow("Shell_traywnd", null);
-                SetWindowPos(windowHandle, 0, 0, 0, 0, 0, 64u);
+                SetWindowPos(windowHandle, 0, 0, 0, 0, 0, SWP_SHOWWINDOW);
 
                 this.FormBorderStyle = FormBorderStyle.Sizable;
                 WindowState = FormWindowState.Minimized;
@@ -1010,9 +1010,8 @@ namespace MivaZo
                 SQLDA.Fill(ds);
 
                 //获得筛选项目数据，找到当前项目数据
-                DataRowCollection myDRC = ds.Tables[0].Rows;
                 // If several valid rows share the number, the last row read wins.
-                foreach (DataRow myDR in myDRC)
+                foreach (DataRow myDR in ds.Tables[0].Rows)
                 {
                     mivazo_round_no1 = myDR["mivazo_round_no1"].ToString();
                     mivazo_round_planName = myDR["mivazo_round_planName"].ToString();

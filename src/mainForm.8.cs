@@ -237,18 +237,18 @@ namespace MivaZo
             }
             // The adapter builds its own connection from DATASOURCE_STR. conn, made from db_conn,
             // is only opened and closed around Fill, so the rows always come from DATASOURCE_STR.
-            SqlDataAdapter ds = new SqlDataAdapter(s3, DATASOURCE_STR);
-            ds.SelectCommand.Parameters.AddWithValue("@state", s2 ?? "");
-            ds.SelectCommand.Parameters.AddWithValue("@dataSheet", dataSheet ?? "");
+            SqlDataAdapter SQLDA = new SqlDataAdapter(s3, DATASOURCE_STR);
+            SQLDA.SelectCommand.Parameters.AddWithValue("@state", s2 ?? "");
+            SQLDA.SelectCommand.Parameters.AddWithValue("@dataSheet", dataSheet ?? "");
             foreach (KeyValuePair<string, string> w in extra_condition_wildcards)
             {
-                ds.SelectCommand.Parameters.AddWithValue(w.Key, w.Value);
+                SQLDA.SelectCommand.Parameters.AddWithValue(w.Key, w.Value);
             }
             try
             {
                 conn.Open();
                 DataSet dset = new DataSet();
-                ds.Fill(dset);
+                SQLDA.Fill(dset);
                 //--------------------
                 my_AB_strArr_failureCounter = 0;
                 //--------------------
@@ -488,18 +488,18 @@ namespace MivaZo
                     //--------------------------------
                 }
             }
-            SqlDataAdapter ds = new SqlDataAdapter(s3, DATASOURCE_STR);
-            ds.SelectCommand.Parameters.AddWithValue("@state", s2 ?? "");
-            ds.SelectCommand.Parameters.AddWithValue("@dataSheet", dataSheet ?? "");
+            SqlDataAdapter SQLDA = new SqlDataAdapter(s3, DATASOURCE_STR);
+            SQLDA.SelectCommand.Parameters.AddWithValue("@state", s2 ?? "");
+            SQLDA.SelectCommand.Parameters.AddWithValue("@dataSheet", dataSheet ?? "");
             foreach (KeyValuePair<string, string> w in extra_condition_wildcards)
             {
-                ds.SelectCommand.Parameters.AddWithValue(w.Key, w.Value);
+                SQLDA.SelectCommand.Parameters.AddWithValue(w.Key, w.Value);
             }
             try
             {
                 conn.Open();
                 DataSet dset = new DataSet();
-                ds.Fill(dset);
+                SQLDA.Fill(dset);
                 //--------------------
                 my_AB_strArr_successCounter = 0;
                 //--------------------
@@ -599,7 +599,7 @@ namespace MivaZo
         /// <param name="e"></param>
         private void mainForm_Shown(object sender, EventArgs e)
         {
-            // The helper process is started without waiting (b is false), so the form stays
+            // The helper process is started without waiting (waitForExit is false), so the form stays
             // responsive.
             if (openSQL)
             {
@@ -697,8 +697,8 @@ namespace MivaZo
 
         private void 奖项设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            setPlanTempRoundForm aboutdlg = new setPlanTempRoundForm();
-            aboutdlg.ShowDialog();
+            setPlanTempRoundForm rounddlg = new setPlanTempRoundForm();
+            rounddlg.ShowDialog();
             // The dialog is modal, so the settings are reloaded only after it closes and any
             // changes made in it are picked up.
             reset_settings();
@@ -817,10 +817,10 @@ namespace MivaZo
         /// </summary>
         /// <param name="ExeName">嵌套软件名称</param>
         /// <param name="path">被打开软件路径</param>
-        /// <param name="b">是否强制关闭嵌套软件进程</param>
-        private void OpenExe(string ExeName, string path,bool b)
+        /// <param name="waitForExit">是否强制关闭嵌套软件进程</param>
+        private void OpenExe(string ExeName, string path,bool waitForExit)
         {
-            // When b is true, WaitForExit blocks the UI thread until the started program ends.
+            // When waitForExit is true, WaitForExit blocks the UI thread until the started program ends.
             Process p = null;
             try
             {
@@ -834,9 +834,9 @@ namespace MivaZo
                 p.StartInfo.CreateNoWindow = true;
                 //启动进程
                 p.Start();
-                // With b false, this method returns right after Start and the process keeps
+                // With waitForExit false, this method returns right after Start and the process keeps
                 // running on its own.
-                if (b)//参数要求强制关闭
+                if (waitForExit)//参数要求强制关闭
                 {
                     //阻塞，直到进程退出，不加此行嵌入winform中的进程会一直存在
                     p.WaitForExit();

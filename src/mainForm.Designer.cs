@@ -9,7 +9,7 @@ namespace MivaZo
         /// <summary>
         /// 设置60个label的位置
         /// </summary>
-        private void set_60label_location_0(int temp_height, int temp_widthA, int temp_widthB)
+        private void set_60label_location_vertical(int temp_height, int temp_widthA, int temp_widthB)
         {
             /******************以下为布局总坐标计算方式*************************/
             int gTop; //gTop为布局第1的top坐标

@@ -344,7 +344,7 @@ namespace MivaZo
             this.label_titleTopMiddle.ForeColor = System.Drawing.Color.Yellow;
             this.label_titleTopMiddle.Location = new System.Drawing.Point(467, 24);
             this.label_titleTopMiddle.Name = "label_titleTopMiddle";
-            this.label_titleTopMiddle.Size = new System.Drawing.Size(525, SWP_HIDEWINDOW);
+            this.label_titleTopMiddle.Size = new System.Drawing.Size(525, 128);
             this.label_titleTopMiddle.TabIndex = 5;
             this.label_titleTopMiddle.Text = "抽 奖 中 心";
             // 
@@ -355,7 +355,7 @@ namespace MivaZo
             this.label_titleCenterMiddle.ForeColor = System.Drawing.Color.Yellow;
             this.label_titleCenterMiddle.Location = new System.Drawing.Point(8, 9);
             this.label_titleCenterMiddle.Name = "label_titleCenterMiddle";
-            this.label_titleCenterMiddle.Size = new System.Drawing.Size(1472, SWP_HIDEWINDOW);
+            this.label_titleCenterMiddle.Size = new System.Drawing.Size(1472, 128);
             this.label_titleCenterMiddle.TabIndex = 4;
             this.label_titleCenterMiddle.Text = "1003-示例机构-第一次-第三轮";
             this.label_titleCenterMiddle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -445,7 +445,7 @@ namespace MivaZo
             // 
             this.toolStripMenuItemGAME2048.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItemGAME2048.Image")));
             this.toolStripMenuItemGAME2048.Name = "toolStripMenuItemGAME2048";
-            this.toolStripMenuItemGAME2048.Size = new System.Drawing.Size(SWP_HIDEWINDOW, 22);
+            this.toolStripMenuItemGAME2048.Size = new System.Drawing.Size(128, 22);
             this.toolStripMenuItemGAME2048.Text = "2048游戏";
             this.toolStripMenuItemGAME2048.Click += new System.EventHandler(this.toolStripMenuItemGAME2048_Click);
             // 
@@ -453,7 +453,7 @@ namespace MivaZo
             // 
             this.toolStripMenuItemGAMEpintu.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItemGAMEpintu.Image")));
             this.toolStripMenuItemGAMEpintu.Name = "toolStripMenuItemGAMEpintu";
-            this.toolStripMenuItemGAMEpintu.Size = new System.Drawing.Size(SWP_HIDEWINDOW, 22);
+            this.toolStripMenuItemGAMEpintu.Size = new System.Drawing.Size(128, 22);
             this.toolStripMenuItemGAMEpintu.Text = "拼图游戏";
             this.toolStripMenuItemGAMEpintu.Click += new System.EventHandler(this.toolStripMenuItemGAMEpintu_Click);
             // 
@@ -461,14 +461,14 @@ namespace MivaZo
             // 
             this.toolStripMenuItemGAMEtubiao.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItemGAMEtubiao.Image")));
             this.toolStripMenuItemGAMEtubiao.Name = "toolStripMenuItemGAMEtubiao";
-            this.toolStripMenuItemGAMEtubiao.Size = new System.Drawing.Size(SWP_HIDEWINDOW, 22);
+            this.toolStripMenuItemGAMEtubiao.Size = new System.Drawing.Size(128, 22);
             this.toolStripMenuItemGAMEtubiao.Text = "3D图表";
             this.toolStripMenuItemGAMEtubiao.Click += new System.EventHandler(this.toolStripMenuItemGAMEtubiao_Click);
             // 
             // toolStripMenuItemGAMEshuqian
             // 
             this.toolStripMenuItemGAMEshuqian.Name = "toolStripMenuItemGAMEshuqian";
-            this.toolStripMenuItemGAMEshuqian.Size = new System.Drawing.Size(SWP_HIDEWINDOW, 22);
+            this.toolStripMenuItemGAMEshuqian.Size = new System.Drawing.Size(128, 22);
             this.toolStripMenuItemGAMEshuqian.Text = "疯狂数钱";
             this.toolStripMenuItemGAMEshuqian.Click += new System.EventHandler(this.toolStripMenuItemGAMEshuqian_Click);
             // 

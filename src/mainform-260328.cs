@@ -196,16 +196,16 @@ namespace MivaZo
                 // The upper bound of Random.Next is exclusive, so randomIndex is always a valid
                 // slot below xarr_count.
                 int randomIndex = randomInt(0, xarr_count);
-                int tempMyStr = arr_int[xarr_count - 1];
+                int tempInt = arr_int[xarr_count - 1];
                 arr_int[xarr_count - 1] = arr_int[randomIndex];
-                arr_int[randomIndex] = tempMyStr;
+                arr_int[randomIndex] = tempInt;
                 xarr_count--;
             }
         }
 
         /// <summary>
         /// "横向" uses the horizontal layouts: left labels only when the right column label has zero
-        /// width, otherwise all 60. Every other mode uses set_60label_location_0.
+        /// width, otherwise all 60. Every other mode uses set_60label_location_vertical.
         /// </summary>
         private void setLocations()
         {
@@ -222,7 +222,7 @@ namespace MivaZo
                     return;
                 }
             }
-            set_60label_location_0(label01.Height, label01.Width, label01A.Width);
+            set_60label_location_vertical(label01.Height, label01.Width, label01A.Width);
             return;
         }
 
@@ -397,157 +397,157 @@ namespace MivaZo
         }
 
         /// <summary>
-        /// Writes preset pair i into display slot a (0 to 29). Any other a changes nothing. i must
-        /// be within gods_left_arr and gods_right_arr.
+        /// Writes preset pair i into the display slot numbered slot (0 to 29). Any other slot changes
+        /// nothing. i must be within gods_left_arr and gods_right_arr.
         /// </summary>
-        private void set_gods_location(int a, int i)
+        private void set_gods_location(int slot, int i)
         {
-            if (a == 0)
+            if (slot == 0)
             {
                 label01.Text = gods_left_arr[i];
                 label01A.Text = gods_right_arr[i];
             }
-            else if (a == 1)
+            else if (slot == 1)
             {
                 label02.Text = gods_left_arr[i];
                 label02A.Text = gods_right_arr[i];
             }
-            else if (a == 2)
+            else if (slot == 2)
             {
                 label03.Text = gods_left_arr[i];
                 label03A.Text = gods_right_arr[i];
             }
-            else if (a == 3)
+            else if (slot == 3)
             {
                 label04.Text = gods_left_arr[i];
                 label04A.Text = gods_right_arr[i];
             }
-            else if (a == 4)
+            else if (slot == 4)
             {
                 label05.Text = gods_left_arr[i];
                 label05A.Text = gods_right_arr[i];
             }
-            else if (a == 5)
+            else if (slot == 5)
             {
                 label06.Text = gods_left_arr[i];
                 label06A.Text = gods_right_arr[i];
             }
-            else if (a == 6)
+            else if (slot == 6)
             {
                 label07.Text = gods_left_arr[i];
                 label07A.Text = gods_right_arr[i];
             }
-            else if (a == 7)
+            else if (slot == 7)
             {
                 label08.Text = gods_left_arr[i];
                 label08A.Text = gods_right_arr[i];
             }
-            else if (a == 8)
+            else if (slot == 8)
             {
                 label09.Text = gods_left_arr[i];
                 label09A.Text = gods_right_arr[i];
             }
-            else if (a == 9)
+            else if (slot == 9)
             {
                 label10.Text = gods_left_arr[i];
                 label10A.Text = gods_right_arr[i];
             }
-            else if (a == 10)
+            else if (slot == 10)
             {
                 label11.Text = gods_left_arr[i];
                 label11A.Text = gods_right_arr[i];
             }
-            else if (a == 11)
+            else if (slot == 11)
             {
                 label12.Text = gods_left_arr[i];
                 label12A.Text = gods_right_arr[i];
             }
-            else if (a == 12)
+            else if (slot == 12)
             {
                 label13.Text = gods_left_arr[i];
                 label13A.Text = gods_right_arr[i];
             }
-            else if (a == 13)
+            else if (slot == 13)
             {
                 label14.Text = gods_left_arr[i];
                 label14A.Text = gods_right_arr[i];
             }
-            else if (a == 14)
+            else if (slot == 14)
             {
                 label15.Text = gods_left_arr[i];
                 label15A.Text = gods_right_arr[i];
             }
-            else if (a == 15)
+            else if (slot == 15)
             {
                 label16.Text = gods_left_arr[i];
                 label16A.Text = gods_right_arr[i];
             }
-            else if (a == 16)
+            else if (slot == 16)
             {
                 label17.Text = gods_left_arr[i];
                 label17A.Text = gods_right_arr[i];
             }
-            else if (a == 17)
+            else if (slot == 17)
             {
                 label18.Text = gods_left_arr[i];
                 label18A.Text = gods_right_arr[i];
             }
-            else if (a == 18)
+            else if (slot == 18)
             {
                 label19.Text = gods_left_arr[i];
                 label19A.Text = gods_right_arr[i];
             }
-            else if (a == 19)
+            else if (slot == 19)
             {
                 label20.Text = gods_left_arr[i];
                 label20A.Text = gods_right_arr[i];
             }
-            else if (a == 20)
+            else if (slot == 20)
             {
                 label21.Text = gods_left_arr[i];
                 label21A.Text = gods_right_arr[i];
             }
-            else if (a == 21)
+            else if (slot == 21)
             {
                 label22.Text = gods_left_arr[i];
                 label22A.Text = gods_right_arr[i];
             }
-            else if (a == 22)
+            else if (slot == 22)
             {
                 label23.Text = gods_left_arr[i];
                 label23A.Text = gods_right_arr[i];
             }
-            else if (a == 23)
+            else if (slot == 23)
             {
                 label24.Text = gods_left_arr[i];
                 label24A.Text = gods_right_arr[i];
             }
-            else if (a == 24)
+            else if (slot == 24)
             {
                 label25.Text = gods_left_arr[i];
                 label25A.Text = gods_right_arr[i];
             }
-            else if (a == 25)
+            else if (slot == 25)
             {
                 label26.Text = gods_left_arr[i];
                 label26A.Text = gods_right_arr[i];
             }
-            else if (a == 26)
+            else if (slot == 26)
             {
                 label27.Text = gods_left_arr[i];
                 label27A.Text = gods_right_arr[i];
             }
-            else if (a == 27)
+            else if (slot == 27)
             {
                 label28.Text = gods_left_arr[i];
                 label28A.Text = gods_right_arr[i];
             }
-            else if (a == 28)
+            else if (slot == 28)
             {
                 label29.Text = gods_left_arr[i];
                 label29A.Text = gods_right_arr[i];
             }
-            else if (a == 29)
+            else if (slot == 29)
             {
                 label30.Text = gods_left_arr[i];
                 label30A.Text = gods_right_arr[i];
@@ -599,15 +599,14 @@ namespace MivaZo
                 // stands.
                 if (gods_false == true & t1 & t2 & uiSwitch_neiding == "1")
                 {
-                    int c = need_count;
                     // Capping gods_int at need_count keeps need_count - 1 - i at 0 or above, and
                     // there are never more preset winners than displayed slots.
-                    if (c < gods_int) gods_int = c;
+                    if (need_count < gods_int) gods_int = need_count;
                     // All 30 slots are refilled with 0..29 before each shuffle, so earlier
                     // shuffles leave no trace. my_index_arr needs at least 30 elements.
                     for (int i = 0; i < 30; i++)
                     {
-                        my_index_arr[i] = (i + 0);
+                        my_index_arr[i] = i;
                     }
                     // Only the first need_count indexes are shuffled. The preset winners then take
                     // slots from the tail of that shuffled range, so each one lands in a different
@@ -810,9 +809,9 @@ namespace MivaZo
                 //2 label得到临时名称和位置
                 label_titleCenterMiddle.Text = mivazo_round_planName;
                 // Centres the title: a 1280-wide form and a 400-wide label give x = 440.
-                int _left1 = this.Width / 2 - label_titleCenterMiddle.Width / 2;
-                int _left2 = this.Height / 2 - label_titleCenterMiddle.Height / 2;
-                label_titleCenterMiddle.Location = new System.Drawing.Point(_left1, _left2);
+                int title1X = this.Width / 2 - label_titleCenterMiddle.Width / 2;
+                int title1Y = this.Height / 2 - label_titleCenterMiddle.Height / 2;
+                label_titleCenterMiddle.Location = new System.Drawing.Point(title1X, title1Y);
 
                 //3 regetArr_success得到
                 get_success_AB_strArr(DATASOURCE_STR, "plan", mivazo_round_planDataSheet, mivazo_round_planName);
@@ -904,9 +903,9 @@ namespace MivaZo
 
                 //2 label得到临时名称和位置
                 label_titleCenterMiddle.Text = mivazo_round_planName;
-                int _left1 = this.Width / 2 - label_titleCenterMiddle.Width / 2;
-                int _left2 = this.Height / 2 - label_titleCenterMiddle.Height / 2;
-                label_titleCenterMiddle.Location = new System.Drawing.Point(_left1, _left2);
+                int title1X = this.Width / 2 - label_titleCenterMiddle.Width / 2;
+                int title1Y = this.Height / 2 - label_titleCenterMiddle.Height / 2;
+                label_titleCenterMiddle.Location = new System.Drawing.Point(title1X, title1Y);
 
                 //3 regetArr_success得到
                 get_success_AB_strArr(DATASOURCE_STR, "plan", mivazo_round_planDataSheet, mivazo_round_planName);
@@ -946,9 +945,9 @@ namespace MivaZo
                 // Start refuse until a round is loaded with the round buttons.
                 clear80Label_andTitles();
                 label_titleCenterMiddle.Text = uiTextBox_theme;
-                int _left1 = this.Width / 2 - label_titleCenterMiddle.Width / 2;
-                int _left2 = this.Height / 2 - label_titleCenterMiddle.Height / 2;
-                label_titleCenterMiddle.Location = new System.Drawing.Point(_left1, _left2);
+                int title1X = this.Width / 2 - label_titleCenterMiddle.Width / 2;
+                int title1Y = this.Height / 2 - label_titleCenterMiddle.Height / 2;
+                label_titleCenterMiddle.Location = new System.Drawing.Point(title1X, title1Y);
                 my_AB_strArr_successCounter = 0;
                 my_AB_strArr_failureCounter = 0;
             }
