@@ -21,7 +21,7 @@ namespace Sql2k
         long txId;          // 事务描述符
 
         // 数据库排序规则：SQL_Latin1_General_CP1_CI_AS（文本一律以 NVARCHAR 发送）
-        static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+        internal static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
         public TdsSession(TcpClient c, ushort spid) { tcp = c; ns = c.GetStream(); this.spid = spid; tcp.NoDelay = true; }
 
@@ -42,8 +42,8 @@ namespace Sql2k
                         case 0x01: SqlBatch(msg); break;
                         case 0x03: Rpc(msg); break;
                         case 0x0E: TransactionManager(msg); break;
-                        case 0x06: { var w = new W(); w.Done(0xFD, 0x20, 0, 0); Send(w); break; } // ATTENTION
-                        default: { var w = new W(); w.Error("不支持的 TDS 包类型 0x" + type.ToString("X2")); w.Done(0xFD, 0x02, 0, 0); Send(w); break; }
+                        case 0x06: { var w = new TokenWriter(); w.Done(0xFD, 0x20, 0, 0); Send(w); break; } // ATTENTION
+                        default: { var w = new TokenWriter(); w.Error("不支持的 TDS 包类型 0x" + type.ToString("X2")); w.Done(0xFD, 0x02, 0, 0); Send(w); break; }
                     }
                 }
             }
@@ -91,7 +91,7 @@ namespace Sql2k
         }
 
         // 按包大小切分，类型 0x04（表格结果）
-        void Send(W w)
+        void Send(TokenWriter w)
         {
             byte[] data = w.ToArray();
             int max = packetSize - 8, off = 0;
@@ -114,7 +114,7 @@ namespace Sql2k
 
         // ---------- 登录 ----------
 
-        static W PreloginReply()
+        static TokenWriter PreloginReply()
         {
             // 选项：VERSION、ENCRYPTION(NOT_SUP，不走 TLS)、INSTOPT、THREADID、MARS
             byte[][] vals = {
@@ -123,7 +123,7 @@ namespace Sql2k
                 new byte[] { 0x00 },
                 new byte[] { 0, 0, 0, 0 },
                 new byte[] { 0x00 } };
-            var w = new W();
+            var w = new TokenWriter();
             int off = vals.Length * 5 + 1;
             for (int i = 0; i < vals.Length; i++)
             {
@@ -135,7 +135,7 @@ namespace Sql2k
             return w;
         }
 
-        W LoginReply(byte[] m)
+        TokenWriter LoginReply(byte[] m)
         {
             // 任何登录都接受；读出请求的包大小和数据库名
             int req = BitConverter.ToInt32(m, 8);
@@ -145,7 +145,7 @@ namespace Sql2k
             if (cch > 0 && ib + cch * 2 <= m.Length) db = Encoding.Unicode.GetString(m, ib, cch * 2);
             if (db.Length == 0) db = "mivazo";
 
-            var w = new W();
+            var w = new TokenWriter();
             w.EnvChange(1, db, "master");
             w.EnvChange(2, "us_english", "");
             w.U8(0xE3); w.U16((ushort)(3 + Collation.Length)); w.U8(7); w.U8((byte)Collation.Length); w.Bytes(Collation); w.U8(0);
@@ -173,18 +173,18 @@ namespace Sql2k
         {
             int p = SkipHeaders(m);
             string sql = Encoding.Unicode.GetString(m, p, m.Length - p);
-            var w = new W();
+            var w = new TokenWriter();
             WriteResults(w, Exec(sql, null), false);
             Send(w);
         }
 
         void Rpc(byte[] m)
         {
-            var w = new W();
+            var w = new TokenWriter();
             var results = new List<Result>();
             try
             {
-                var r = new R(m, SkipHeaders(m));
+                var r = new RpcReader(m, SkipHeaders(m));
                 ushort nameLen = r.U16();
                 string proc = nameLen == 0xFFFF ? (r.U16() == 10 ? "sp_executesql" : "?") : r.Str(nameLen);
                 r.U16(); // 选项
@@ -221,7 +221,7 @@ namespace Sql2k
         {
             int p = SkipHeaders(m);
             int kind = m.Length >= p + 2 ? BitConverter.ToUInt16(m, p) : -1;
-            var w = new W();
+            var w = new TokenWriter();
             if (kind == 5) // BEGIN
             {
                 var res = Exec("begin transaction", null);
@@ -302,7 +302,7 @@ namespace Sql2k
         }
 
         // 结果集 / 行数 / 错误；批用 DONE，RPC 用 DONEINPROC + RETURNSTATUS + DONEPROC
-        static void WriteResults(W w, List<Result> results, bool rpc)
+        static void WriteResults(TokenWriter w, List<Result> results, bool rpc)
         {
             bool error = false;
             if (results.Count == 0 && !rpc) { w.Done(0xFD, 0, 0, 0); return; }
@@ -339,7 +339,7 @@ namespace Sql2k
     }
 
     // 令牌流写入器（小端）
-    class W
+    class TokenWriter
     {
         readonly MemoryStream s = new MemoryStream();
         public byte[] ToArray() { return s.ToArray(); }
@@ -384,7 +384,7 @@ namespace Sql2k
                     case ColType.Bit: U8(0x68); U8(1); break;
                     case ColType.Float: U8(0x6D); U8(8); break;
                     case ColType.DateTime: U8(0x6F); U8(8); break;
-                    default: U8(0xE7); U16(8000); U8(0x09); U8(0x04); U8(0xD0); U8(0x00); U8(0x34); break;
+                    default: U8(0xE7); U16(8000); Bytes(TdsSession.Collation); break;
                 }
                 BStr(names[i] ?? "");
             }
@@ -427,11 +427,11 @@ namespace Sql2k
     }
 
     // RPC 参数读取器
-    class R
+    class RpcReader
     {
         readonly byte[] b;
         int p;
-        public R(byte[] buf, int pos) { b = buf; p = pos; }
+        public RpcReader(byte[] buf, int pos) { b = buf; p = pos; }
         public bool More { get { return p < b.Length; } }
         public byte Peek() { return b[p]; }
         public byte U8() { return b[p++]; }
