@@ -954,12 +954,12 @@ namespace MivaZo
                     // The two updates run separately with no shared transaction. If the first
                     // succeeds and the second fails, the first change stays, and the message shows
                     // both results.
-                    bool people_bool = tc.exe_sql_bool(DATASOURCE_STR, strSQL_people);
+                    bool flag_people = tc.exe_sql_bool(DATASOURCE_STR, strSQL_people);
                     //
                     string strSQL_number = "update mivazo_number" + normemex_user_id + " set mivazo_number_markPlanState='" + word_thanks + "',mivazo_number_markTempState='" + word_thanksTemp + "',mivazo_number_resetTime=getdate() where mivazo_number_invalid=1;";
-                    bool number_bool = tc.exe_sql_bool(DATASOURCE_STR, strSQL_number);
+                    bool flag_number = tc.exe_sql_bool(DATASOURCE_STR, strSQL_number);
                     //
-                    if (people_bool && number_bool)
+                    if (flag_people && flag_number)
                     {
                         //
                         CALBEVIK_MESSAGE_BOX MB_USER1234 = new CALBEVIK_MESSAGE_BOX();
@@ -972,7 +972,7 @@ namespace MivaZo
                     {
                         //
                         CALBEVIK_MESSAGE_BOX MB_USER1234 = new CALBEVIK_MESSAGE_BOX();
-                        MB_USER1234.messageBoxInfo = "初始化失败！  b：" + people_bool.ToString() + " c：" + number_bool.ToString() + "。";
+                        MB_USER1234.messageBoxInfo = "初始化失败！  b：" + flag_people.ToString() + " c：" + flag_number.ToString() + "。";
                         MB_USER1234.ShowDialog();
                         //
                         this.uiTextBox_special.Text = "";

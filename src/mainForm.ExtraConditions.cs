@@ -206,8 +206,8 @@ namespace MivaZo
             if (checkBoxTEMP01 == "Checked" && checkBoxTEMP02 == "Checked" && checkBoxTEMP03 == "notChecked" && checkBoxTEMP04 == "notChecked" && checkBoxTEMP05 == "notChecked" && checkBoxTEMP06 == "notChecked" && comboBoxTEMP_andOR_01 == "AND" && comboBoxTEMP_andOR_02 == "OR")
             {
                 // Joined in order, SQL01 and SQL02 give " AND (MivaZo<id><field01> <op01>
-                // '<pattern01>' OR MivaZo<id><field02> <op02> '<pattern02>')". SQL03 to SQL06
-                // keep their earlier values.
+                // @comboBoxTEMP_wildcard01 OR MivaZo<id><field02> <op02> @comboBoxTEMP_wildcard02)".
+                // SQL03 to SQL06 keep their earlier values.
                 checkBoxTEMP_SQL01 = " " + comboBoxTEMP_andOR_01 + " (MivaZo" + normemex_user_id + ini.IniReadValue("TEMP", "comboBoxTEMP_condiField01") + " " + ini.IniReadValue("TEMP", "comboBoxTEMP_likeNOTlike_01") + " @comboBoxTEMP_wildcard01";
                 checkBoxTEMP_SQL02 = " " + comboBoxTEMP_andOR_02 + " MivaZo" + normemex_user_id + ini.IniReadValue("TEMP", "comboBoxTEMP_condiField02") + " " + ini.IniReadValue("TEMP", "comboBoxTEMP_likeNOTlike_02") + " @comboBoxTEMP_wildcard02)";
             }

@@ -125,15 +125,15 @@ namespace MivaZo
                 {
                     string tableName1 = "mivazo_people" + normemex_user_id;
                     string tableName2 = "mivazo_number" + normemex_user_id;
-                    string b = "谢谢参与";
-                    string c = "谢谢参与";
+                    string word_thanks = "谢谢参与";
+                    string word_thanksTemp = "谢谢参与";
 
                     // Only rows with invalid=1 are reset, and both state columns get the same
                     // text, so planned and temporary results are cleared together.
-                    string strSql = "update " + tableName1 + " set mivazo_people_markPlanState='" + b + "',mivazo_people_markTempState='" + c + "',mivazo_people_resetTime=getdate() where mivazo_people_invalid=1;";
+                    string strSql = "update " + tableName1 + " set mivazo_people_markPlanState='" + word_thanks + "',mivazo_people_markTempState='" + word_thanksTemp + "',mivazo_people_resetTime=getdate() where mivazo_people_invalid=1;";
                     bool flag_people = tc.exe_sql_bool(DATASOURCE_STR, strSql);
                     
-                    string strSql2 = "update " + tableName2 + " set mivazo_number_markPlanState='" + b + "',mivazo_number_markTempState='" + c + "',mivazo_number_resetTime=getdate() where mivazo_number_invalid=1;";
+                    string strSql2 = "update " + tableName2 + " set mivazo_number_markPlanState='" + word_thanks + "',mivazo_number_markTempState='" + word_thanksTemp + "',mivazo_number_resetTime=getdate() where mivazo_number_invalid=1;";
                     // The two updates run independently. If only one succeeds it is not undone,
                     // which is why the failure message reports each flag.
                     bool flag_number = tc.exe_sql_bool(DATASOURCE_STR, strSql2);
